@@ -1,0 +1,248 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace load
+{
+	public partial class Form1 : Form
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void PaintUI()
+		{
+			Graphics val = Graphics.FromImage((Image)canvasBitmap);
+			((Graphics)val).Clear(Color.White);
+			PointF val2 = new PointF(20f, 650f);
+			// The +X arrowhead uses val2.Y for its X coordinate as well, so its tip sits at (705,
+			// 650).
+			PointF[] array = new PointF[3]
+			{
+				new PointF(val2.Y + 55f, val2.Y),
+				new PointF(val2.Y + 44f, val2.Y - 8f),
+				new PointF(val2.Y + 44f, val2.Y + 8f)
+			};
+			// The -Y arrowhead uses val2.X for both coordinates, so its tip sits at (40, 5).
+			PointF[] obj = new PointF[3]
+			{
+				new PointF(val2.X + 20f, val2.X - 15f),
+				new PointF(val2.X + 12f, val2.X),
+				new PointF(val2.X + 28f, val2.X)
+			};
+			((Graphics)val).DrawPolygon(Pens.Black, array);
+			((Graphics)val).FillPolygon((Brush)new SolidBrush(Color.Black), array);
+			((Graphics)val).DrawPolygon(Pens.Black, obj);
+			((Graphics)val).FillPolygon((Brush)new SolidBrush(Color.Black), obj);
+			((Graphics)val).DrawLine(Pens.Black, val2.X + 20f, val2.Y, val2.Y + 45f, val2.Y);
+			((Graphics)val).DrawString("+X", new Font("宋体", 10f), (Brush)Brushes.Black, new PointF(val2.Y + 42f, val2.Y + 8f));
+			((Graphics)val).DrawLine(Pens.Black, val2.X + 20f, val2.Y, val2.X + 20f, val2.X - 15f);
+			((Graphics)val).DrawString("-Y", new Font("宋体", 10f), (Brush)Brushes.Black, new PointF(val2.X - 25f, val2.X - 15f));
+			// Both the axes and the plotted dots start from this X value, 20 + 20 = 40.
+			float x = val2.X + 20f;
+			// Y origin is midway down the vertical span: (650 - 20 + 20) / 2 + 10 = 335, so
+			// positive ticks run upward and "暂无" ticks run downward from it.
+			float num = (val2.Y - val2.X + 20f) / 2f + 10f;
+			cursorPosition.X = x;
+			cursorPosition.Y = num;
+			// Ticks are 30 px apart and labelled in steps of 150, so eleven ticks cover 300 px
+			// above the origin.
+			for (int i = 0; i <= 10; i++)
+			{
+				((Graphics)val).DrawString((i * 150).ToString(), new Font("宋体", 10f), (Brush)Brushes.Red, new PointF(cursorPosition.X - 35f, cursorPosition.Y - (float)(i * 30)));
+				((Graphics)val).DrawLine(Pens.Red, cursorPosition.X - 3f, cursorPosition.Y - (float)(i * 30), cursorPosition.X, cursorPosition.Y - (float)(i * 30));
+			}
+			for (int i = 1; i <= 10; i++)
+			{
+				((Graphics)val).DrawString("暂无" + (i * 150).ToString(), new Font("宋体", 10f), (Brush)Brushes.Blue, new PointF(cursorPosition.X - 40f, cursorPosition.Y + (float)(i * 30)));
+				((Graphics)val).DrawLine(Pens.Blue, cursorPosition.X - 3f, cursorPosition.Y + (float)(i * 30), cursorPosition.X, cursorPosition.Y + (float)(i * 30));
+			}
+			((Graphics)val).DrawString("10rad", new Font("宋体", 10f), (Brush)Brushes.Red, new PointF(cursorPosition.X + 120f, val2.Y + 5f));
+			((Graphics)val).DrawLine(Pens.Red, cursorPosition.X + 288f, cursorPosition.Y + 303f, cursorPosition.X + 288f, cursorPosition.Y + 313f);
+			chartBox.Image = (Image)canvasBitmap;
+			// Zoom keeps the bitmap's aspect ratio when the tab handler resizes chartBox.
+			chartBox.SizeMode = PictureBoxSizeMode.Zoom;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadChatData()
+		{
+
+			try
+			{
+				
+					string text = DateTime.Now.ToString("fff");
+					if (text.Contains(".000") || text.Contains("00:00:00"))
+					{
+						A2GebiYRKY = true;
+					}
+					if (text.Contains("23:59:00") || text.Contains("05:59:00"))
+					{
+						A2GebiYRKY = false;
+					}
+					if (A2GebiYRKY)
+					{
+						Graphics val = Graphics.FromImage((Image)canvasBitmap);
+						// An empty queue still advances X and draws a green dot at the current
+						// offset.
+						if (pendingItems.Count >= 1)
+						{
+							frameDelta = 0f;
+							using (List<string>.Enumerator enumerator = pendingItems.GetEnumerator())
+							{
+								while (enumerator.MoveNext())
+								{
+									string current = enumerator.Current;
+									if (current.Contains("xP="))
+									{
+										frameDelta -= 0.2f;
+									}
+									else if (current.Contains("xN="))
+									{
+										frameDelta -= 0.2f;
+									}
+									else if (current.Contains("xP-"))
+									{
+										frameDelta += 0.2f;
+									}
+									else if (current.Contains("xN-"))
+									{
+										frameDelta += 0.2f;
+									}
+									else if (current.Contains("xP:"))
+									{
+										frameDelta -= 0.2f;
+									}
+									else if (current.Contains("xN:"))
+									{
+										frameDelta -= 0.2f;
+									}
+									else if (current.Contains("xP="))
+									{
+										frameDelta += 0.2f;
+									}
+									else if (current.Contains("xN-"))
+									{
+										frameDelta += 0.2f;
+									}
+								}
+							}
+							// Clearing after summing makes each queued signal count toward the
+							// offset only once.
+							pendingItems.Clear();
+							// Screen Y grows downward, so a positive sum moves the dot down.
+							// elapsedLabel negates the offset so that upward movement reads as
+							// positive.
+							accumulatedOffset += frameDelta;
+							// If queued signals cancel to exactly zero, neither branch runs: X
+							// does not advance and no dot is drawn.
+							if (frameDelta > 0f)
+							{
+								// Each plotted tick moves X by 0.04, so 25 ticks are needed to
+								// advance one pixel.
+								cursorPosition.X += 0.04f;
+								((Graphics)val).DrawEllipse(Pens.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Blue), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								chartBox.Image = (Image)canvasBitmap;
+								frameDelta = 0f;
+							}
+							else if (frameDelta < 0f)
+							{
+								cursorPosition.X += 0.04f;
+								((Graphics)val).DrawEllipse(Pens.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Red), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								chartBox.Image = (Image)canvasBitmap;
+								frameDelta = 0f;
+							}
+						}
+						else
+						{
+							cursorPosition.X += 0.04f;
+							((Graphics)val).DrawEllipse(Pens.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+							((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Green), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+							chartBox.Image = (Image)canvasBitmap;
+							frameDelta = 0f;
+						}
+						// A failure while updating the labels is logged separately and does not
+						// reach the outer handler.
+						try
+						{
+							startTimeLabel.Text = Convert.ToString(cursorPosition.X);
+							elapsedLabel.Text = Convert.ToString(accumulatedOffset * -1f);
+						}
+						catch (Exception ex3)
+						{
+							logBox.AppendText("对点更新错误:" + ex3.ToString() + DateTime.Now.ToString());
+						}
+					}
+				
+			}
+			catch (Exception ex)
+			{
+				logBox.AppendText("数据库错误:" + ex.ToString() + DateTime.Now.ToString());
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool GetTimeSpan(string time, string StartTime, string EndTime)
+		{
+			// DateTime.Parse throws on text it cannot read. Only TimeOfDay is compared, so the
+			// date part is ignored.
+			DateTime dateTime = DateTime.Parse(StartTime);
+			TimeSpan timeOfDay = dateTime.TimeOfDay;
+			TimeSpan timeOfDay2 = DateTime.Parse(EndTime).TimeOfDay;
+			DateTime dateTime2 = Convert.ToDateTime(time);
+			TimeSpan timeOfDay3 = dateTime2.TimeOfDay;
+			// Both bounds are strict, so a time exactly equal to StartTime or EndTime returns
+			// false.
+			if (timeOfDay3 > timeOfDay && timeOfDay3 < timeOfDay2)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnTimerTick(object sender, EventArgs e)
+		{
+			// The call runs only inside the two windows, and their bounds themselves are excluded
+			// by GetTimeSpan.
+			if (GetTimeSpan(DateTime.Now.ToString(), "06:00:00", "23:59:00") || GetTimeSpan(DateTime.Now.ToString(), "00:00:00", "05:59:00"))
+			{
+				// Every qualifying tick starts a new thread that runs LoadChatData.
+				ThreadStart start = new ThreadStart(LoadChatData);
+				Thread thread = new Thread(start);
+				thread.Start();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnTabSelectedIndexChanged(object sender, EventArgs e)
+		{
+			// Tab index 3 makes the tab control and chart fill the form, and any other tab
+			// restores the smaller layout.
+			if (mainTabControl.SelectedIndex == 3)
+			{
+				mainTabControl.Top = 6;
+				mainTabControl.Height = 704;
+				chartBox.Height = 699;
+			}
+			else
+			{
+				mainTabControl.Top = 414;
+				mainTabControl.Height = 301;
+				chartBox.Height = 268;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && components != null)
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
