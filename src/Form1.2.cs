@@ -7,7 +7,6 @@ namespace load {
     using System.Windows.Forms;
     using System.Threading;
     using System.Net.Sockets;
-    using 短线精灵加强版;
     using Networking;
 
     public partial class Form1 : System.Windows.Forms.Form {
@@ -23,7 +22,7 @@ namespace load {
                         StatusLabel.Text = FetchStockCode(AppState.AppStateStore.PrimaryHost);
                         // The URL carries a fresh 20-character random string and the current unix
                         // time, the time twice. Every poll therefore builds a different address.
-                        string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.PrimaryHost  + AppState.AppStateStore.RetryCount + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.BaseAddress+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
+                        string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.PrimaryHost  + AppState.AppStateStore.RetryCount + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
                         neke3uxrNG.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
                         neke3uxrNG.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
                         neke3uxrNG.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);

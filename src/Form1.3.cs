@@ -43,7 +43,7 @@ namespace load
 					{
 						AppStateStore.RetryCount = 2;
 					}
-					string postData = StringTable.GetString(3722) + AppStateStore.PrimaryHost + AppStateStore.RetryCount + StringTable.GetString(3858) + AppStateStore.BaseAddress + StringTable.GetString(3876) + GetRandomString(20) + StringTable.GetString(3900) + GetCurrentTimeunix(System.DateTime.Now) + StringTable.GetString(3906) + GetCurrentTimeunix(System.DateTime.Now);
+					string postData = StringTable.GetString(3722) + AppStateStore.PrimaryHost + AppStateStore.RetryCount + StringTable.GetString(3858) + AppStateStore.CurrentUrl + StringTable.GetString(3876) + GetRandomString(20) + StringTable.GetString(3900) + GetCurrentTimeunix(System.DateTime.Now) + StringTable.GetString(3906) + GetCurrentTimeunix(System.DateTime.Now);
 					remoteRequest.Accept = StringTable.GetString(2456);
 					remoteRequest.ContentType = StringTable.GetString(2534);
 					remoteRequest.UserAgent = StringTable.GetString(3916);
@@ -369,7 +369,7 @@ namespace load
         /// </summary>
         /// <param name="iLength">随机字符串的长度</param>
         /// <returns></returns>
-        public static string GetRandomString(int iLength)
+        public string GetRandomString(int iLength)
         {
             string sString = StringTable.GetString(5632);
             StringBuilder sbReturn = new StringBuilder();

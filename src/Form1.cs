@@ -7,7 +7,6 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
-using 短线精灵加强版;
 using AppState;
 
 namespace load

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AppState;
+using Xunit;
+
+namespace load.Tests
+{
+    [Collection("form")]
+    public class JobTests
+    {
+        private readonly FormFixture f;
+
+        public JobTests(FormFixture fixture)
+        {
+            f = fixture;
+        }
+
+        private static string[] Texts(ListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
+        }
+
+        [Fact]
+        public void StartOpensTheWindowWithItsListsTabsAndChartAxes()
+        {
+            f.Ui(() =>
+            {
+                Assert.True(f.Form.Visible);
+                Assert.True(f.Get<TabControl>("mainTabControl").TabCount >= 4);
+                Assert.True(f.Get<System.Windows.Forms.Timer>("refreshTimer").Enabled);
+                Bitmap chart = (Bitmap)f.Get<PictureBox>("chartBox").Image;
+                Assert.Equal(Color.Black.ToArgb(), chart.GetPixel(40, 200).ToArgb());
+                Assert.Equal(Color.Black.ToArgb(), chart.GetPixel(300, 650).ToArgb());
+            });
+        }
+
+        [Fact]
+        public void EnterAndAClickOnAnAlertLineSetTheMonitoredCode()
+        {
+            f.Ui(() =>
+            {
+                TextBox port = f.Get<TextBox>("portTextBox");
+                port.Text = "601318";
+                FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                Assert.Equal("601318", AppStateStore.PrimaryHost);
+
+                f.Call("threadloaddata");
+                ListView known = f.Get<ListView>("KnownItemsList");
+                foreach (string code in new[] { "600519", "000001" })
+                {
+                    ListViewItem line = known.Items.Cast<ListViewItem>().First(item => item.Text.Substring(6, 6) == code);
+                    known.SelectedItems.Clear();
+                    line.Selected = true;
+                    FormFixture.Raise(known, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                    Assert.Equal(code, AppStateStore.PrimaryHost);
+                }
+            });
+        }
+
+        [Fact]
+        public void RefreshTickListsAlertsAndLogsTheNewestLineOnce()
+        {
+            f.Ui(() =>
+            {
+                System.Windows.Forms.Timer timer = f.Get<System.Windows.Forms.Timer>("refreshTimer");
+                string alerts = Path.Combine(f.Folder, "alerts.txt");
+                string log = Path.Combine(f.Folder, DateTime.Now.Day + ".txt");
+                List<string> pending = f.Get<List<string>>("pendingItems");
+                FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
+                string[] distinct = File.ReadAllLines(alerts).Distinct().ToArray();
+                Assert.Equal(distinct, Texts(f.Get<ListView>("KnownItemsList")));
+
+                string first = "15 深  000002 万科股份 000   xN=0.1 快速上涨";
+                File.AppendAllText(alerts, first + "\n");
+                pending.Clear();
+                int logged = File.ReadAllLines(log).Length;
+                FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
+                FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
+                Assert.Equal(logged + 1, File.ReadAllLines(log).Length);
+                Assert.Equal(first, File.ReadAllLines(log).Last());
+                Assert.Equal(new[] { first }, pending.ToArray());
+
+                CheckBox shanghai = f.Get<CheckBox>("containsFilterCheckBox");
+                shanghai.Checked = true;
+                File.AppendAllText(alerts, "15 深  000063 中兴通讯 000   xN=0.2 快速上涨\n");
+                FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
+                shanghai.Checked = false;
+                Assert.Equal(logged + 1, File.ReadAllLines(log).Length);
+                Assert.Equal(new[] { first }, pending.ToArray());
+            });
+        }
+
+        [Fact]
+        public void IntervalBoxSetsOnlyPositiveIntervals()
+        {
+            f.Ui(() =>
+            {
+                TextBox box = f.Get<TextBox>("intervalBox");
+                System.Windows.Forms.Timer timer = f.Get<System.Windows.Forms.Timer>("refreshTimer");
+                box.Text = "700";
+                Assert.Equal(700, timer.Interval);
+                box.Text = "0";
+                box.Text = "abc";
+                Assert.Equal(700, timer.Interval);
+                box.Text = "1000";
+            });
+        }
+
+        [Fact]
+        public void AutoFilterListsFrequentCodesOnceInOrderOfFrequency()
+        {
+            f.Ui(() =>
+            {
+                f.Call("threadloaddata");
+                ListView filtered = f.Get<ListView>("filteredListView");
+                CheckBox auto = f.Get<CheckBox>("autoFilterCheckBox");
+                filtered.Items.Clear();
+                auto.Checked = true;
+                FormFixture.Raise(auto, "OnClick", EventArgs.Empty);
+                FormFixture.Raise(auto, "OnClick", EventArgs.Empty);
+                auto.Checked = false;
+                // 300750 (5 times) and 002415 (4 times) have prefixes that the filter leaves out;
+                // 600036 occurs only 3 times.
+                Assert.Equal(new[] { "000001", "600519", "601318" }, Texts(filtered));
+            });
+        }
+
+        [Fact]
+        public void AllCodesThenAClickSplitsThatCodesLinesByPrefix()
+        {
+            f.Ui(() =>
+            {
+                f.Call("threadloaddata");
+                f.Get<Button>("allCodesButton").PerformClick();
+                ListView accounts = f.Get<ListView>("accountListView");
+                Assert.Contains("600519..5", Texts(accounts));
+                var expected = new Dictionary<string, string>
+                {
+                    { "000001", "levelOneList" }, { "002415", "historyListView" }, { "600519", "blacklistListView" },
+                    { "603288", "levelFourList" }, { "688981", "otherLevelList" },
+                };
+                string[] lists = { "levelOneList", "historyListView", "blacklistListView", "levelFourList", "otherLevelList" };
+                foreach (var pair in expected)
+                {
+                    ListViewItem account = accounts.Items.Cast<ListViewItem>().First(item => item.Text.StartsWith(pair.Key + ".."));
+                    accounts.SelectedItems.Clear();
+                    account.Selected = true;
+                    FormFixture.Raise(accounts, "OnClick", EventArgs.Empty);
+                    foreach (string list in lists)
+                    {
+                        string[] lines = Texts(f.Get<ListView>(list));
+                        Assert.Equal(list == pair.Value ? int.Parse(account.Text.Substring(8)) : 0, lines.Length);
+                        Assert.All(lines, line => Assert.Equal(pair.Key, line.Substring(6, 6)));
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void ChartMovesTheDotByQueuedSignals()
+        {
+            f.Ui(() =>
+            {
+                List<string> pending = f.Get<List<string>>("pendingItems");
+                pending.Clear();
+                pending.AddRange(new[] { "a xP=1", "b xN=1", "c xP=2" });
+                float offset = f.Get<float>("accumulatedOffset");
+                f.Form.LoadChatData();
+                Assert.Equal(offset - 0.6f, f.Get<float>("accumulatedOffset"), 3);
+                Assert.Equal(Convert.ToString(f.Get<float>("accumulatedOffset") * -1f), f.Get<Label>("elapsedLabel").Text);
+                Assert.Empty(pending);
+
+                offset = f.Get<float>("accumulatedOffset");
+                float x = f.Get<PointF>("cursorPosition").X;
+                f.Form.LoadChatData();
+                Assert.Equal(offset, f.Get<float>("accumulatedOffset"));
+                Assert.Equal(x + 0.04f, f.Get<PointF>("cursorPosition").X, 3);
+            });
+        }
+
+        [Fact]
+        public void WatchListKeepsNamesForCodes()
+        {
+            f.Ui(() =>
+            {
+                ListView watch = f.Get<ListView>("dataListView");
+                f.Form.AddStock("600519", "贵州茅台");
+                Assert.True(watch.Items[watch.Items.Count - 1].Checked);
+                Assert.Equal(watch.Items[watch.Items.Count - 1].Text, File.ReadAllLines(Path.Combine(f.Folder, StringResources.StringTable.GetString(5696))).Last());
+                Assert.Equal("贵州茅台", f.Form.FetchStockCode("600519"));
+                Assert.Equal("000000", f.Form.FetchStockCode("000000"));
+            });
+        }
+
+        [Fact]
+        public void ChartTabFillsTheFormAndTheMarqueeWraps()
+        {
+            f.Ui(() =>
+            {
+                TabControl tabs = f.Get<TabControl>("mainTabControl");
+                PictureBox chart = f.Get<PictureBox>("chartBox");
+                tabs.SelectedIndex = 3;
+                Assert.Equal(new[] { 6, 704, 699 }, new[] { tabs.Top, tabs.Height, chart.Height });
+                tabs.SelectedIndex = 0;
+                Assert.Equal(new[] { 414, 301, 268 }, new[] { tabs.Top, tabs.Height, chart.Height });
+
+                Label marquee = f.Get<Label>("proxyLabel");
+                System.Windows.Forms.Timer scroll = f.Get<System.Windows.Forms.Timer>("scrollTimer");
+                marquee.Left = 650;
+                FormFixture.Raise(scroll, "OnTick", EventArgs.Empty);
+                Assert.Equal(620, marquee.Left);
+                FormFixture.Raise(scroll, "OnTick", EventArgs.Empty);
+                Assert.Equal(1286, marquee.Left);
+            });
+        }
+
+        [Fact]
+        public void ReturnwordReadsSixCharactersAfterTheCode()
+        {
+            f.Set("returncode", "x budget_group=123456&y");
+            Assert.Equal("123456", f.Form.returnword("budget_group"));
+        }
+    }
+}

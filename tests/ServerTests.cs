@@ -1,0 +1,86 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace load.Tests
+{
+    /// <summary>
+    /// Starts the stand-in server of stubs/MarketServer on a free loopback port, points the standard
+    /// proxy setting at it, and ends it after the tests.
+    /// </summary>
+    [Collection("form")]
+    public sealed class ServerTests : IDisposable
+    {
+        private readonly FormFixture f;
+        private readonly Process server;
+        private readonly string bin = AppDomain.CurrentDomain.BaseDirectory;
+
+        public ServerTests(FormFixture fixture)
+        {
+            f = fixture;
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "MarketServer.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
+            server.StandardOutput.ReadLine();
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+        }
+
+        public void Dispose()
+        {
+            server.Kill();
+            server.WaitForExit();
+        }
+
+        [Fact]
+        public void SuspendedButtonListsThirtyProductsFromTheServer()
+        {
+            string[] products = File.ReadAllLines(Path.Combine(bin, "products.txt")).Take(30).ToArray();
+            f.Ui(() =>
+            {
+                ListView list = f.Get<ListView>("errorListView");
+                list.Items.Clear();
+                f.Get<Button>("remoteItemsButton").PerformClick();
+                Assert.Equal(30, list.Items.Count);
+                for (int i = 0; i < 30; i++)
+                {
+                    string code = products[i].Substring(0, 6);
+                    string description = products[i].Length > 7 ? products[i].Substring(7, 4) : "";
+                    Assert.StartsWith(code + description, list.Items[i].Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void ChartsBoxLoadsTheImagesOfTheCodeSet()
+        {
+            PictureBox banner = null;
+            CheckBox charts = null;
+            f.Ui(() =>
+            {
+                TextBox port = f.Get<TextBox>("portTextBox");
+                port.Text = "600519";
+                FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                banner = f.Get<PictureBox>("bannerPictureBox");
+                banner.Image = null;
+                charts = f.Get<CheckBox>("codeImageCheckBox");
+                charts.Checked = true;
+            });
+            for (int i = 0; i < 100 && banner.Image == null; i++)
+            {
+                Thread.Sleep(100);
+            }
+            f.Ui(() => charts.Checked = false);
+            Assert.NotNull(banner.Image);
+            Assert.Equal(new Size(200, 120), banner.Image.Size);
+        }
+    }
+}
