@@ -11,8 +11,8 @@ namespace load {
 
     public partial class Form1 : System.Windows.Forms.Form {
         private void PollStatusLoop() {
-                // This loop never exits. While IsAutoRefresh is false, a pass does nothing and the
-                // loop checks the flag again straight away.
+                // This loop never exits. While IsAutoRefresh is false, a pass only waits 100 ms
+                // before the loop checks the flag again.
                 while (true) {
                     if (AppState.AppStateStore.IsAutoRefresh) {
                     try {
@@ -31,13 +31,14 @@ namespace load {
                         // Every field from index 2 to 43 is read, except 34 and 39, so a reply
                         // with fewer than 44 comma-separated fields throws. The catch below then
                         // logs it with the time, and the loop tries again on the next pass.
-                        string[] adi = AppState.AppStateStore.LastResult.Split(',');
+                        // String 4056 is removed from the whole reply before the split, so each
+                        // field's length below is its length after Replace.
+                        string[] adi = AppState.AppStateStore.LastResult.Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Split(',');
                         if (adi[0] != null)
                         {
-                            // The substring length comes from the field as it was before Replace.
-                            // When Replace removes nothing, this drops the first and last
-                            // character. For example, a 4-character field whose inner text is 12
-                            // becomes Substring(1, 2), which is 12.
+                            // Each field loses its first and last character. For example, a
+                            // 4-character field whose inner text is 12 becomes Substring(1, 2),
+                            // which is 12.
                             string pingfen1 = adi[2].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[2].Length - 2);
                             string pingfen2 = adi[3].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[3].Length - 2);
                             string pingfen3 = adi[4].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[4].Length - 2);
@@ -126,18 +127,20 @@ namespace load {
                     catch (Exception)
                     {logBox.AppendText(StringResources.StringTable.M99KrkSuoW( 4070) + System.DateTime.Now);}
             }
+            else { Thread.Sleep(100); }
     }
         }
 
         /// <summary>
         /// Between takes the first occurrence of leftstr, then the first rightstr after it, and
         /// returns the text between them. For example, with "a[b]c", "[" and "]", begin is 2, the
-        /// right marker is at 3, and the result is "b". If rightstr does not follow, the length is
-        /// negative and Substring throws. Callers rely on their own catch blocks for that.
+        /// right marker is at 3, and the result is "b". If leftstr is missing, or rightstr does not
+        /// follow, it throws. Callers rely on their own catch blocks for that.
         /// </summary>
         public static string Between(string str, string leftstr, string rightstr)
         {
             int begin = str.IndexOf(leftstr) + leftstr.Length;
+            if (begin < leftstr.Length) { throw new ArgumentOutOfRangeException("leftstr"); }
             string result = str.Substring(begin, str.IndexOf(rightstr, begin) - begin);
             return result;
         }
@@ -152,7 +155,7 @@ namespace load {
             // here. This call sits outside any try, so a failed fetch or a missing marker ends the
             // method before the loop starts.
             AppState.AppStateStore.CurrentUrl=Between(dizhi3, StringResources.StringTable.M99KrkSuoW( 3858), StringResources.StringTable.M99KrkSuoW( 4316));
-                // This loop never exits. While IsActive is false, a pass does nothing.
+                // This loop never exits. While IsActive is false, a pass only waits 100 ms.
                 while (true) {
                     if (AppState.AppStateStore.IsActive) {
                     try {
@@ -228,6 +231,7 @@ namespace load {
                     // uses PendingCode as it stands at that moment, even if that is still empty.
                     RefreshParsedList();
                     }
+                    else { Thread.Sleep(100); }
                 }
         }
         /// <summary>

@@ -20,8 +20,11 @@ namespace load
 		{
 			while (true)
 			{
+				// The Orders box sets IsPaused and so switches this loop on; while it is off, a pass
+				// only waits 100 ms.
 				if (!AppStateStore.IsPaused)
 				{
+					Thread.Sleep(100);
 					continue;
 				}
                 try
@@ -51,8 +54,9 @@ namespace load
 					Thread.Sleep(300);
 					// The reply is one comma-separated record, and fields up to index 30 are read
 					// below. A shorter reply throws, the catch logs it, and the loop keeps
-					// polling.
-					string[] tt = AppStateStore.ResponseBody.Split(',');
+					// polling. String 4056 is removed from the whole reply before the split, so
+					// each field's length below is its length after Replace.
+					string[] tt = AppStateStore.ResponseBody.Replace(StringTable.GetString(4056), "").Split(',');
 					if (tt[0] != null)
 					{
 						infoLabel.Text = tt[2].Replace(StringTable.GetString(4056), "").Substring(1, tt[2].Length - 2) + StringTable.GetString(5458) + tt[3].Replace(StringTable.GetString(4056), "").Substring(1, tt[3].Length - 2);
@@ -158,9 +162,9 @@ namespace load
 							if (Convert.ToInt32(filterWeightLabel.Text) != 1 && filterWeightLabel.Text != StringTable.GetString(5458))
 							{
 								// The upper bound of Random.Next is exclusive, so a volume of 10
-								// yields 1 to 4 parts. When the bound is 1 or less, for volumes 1
+								// yields 1 to 4 parts. When the bound is 1 or less, for volumes 0
 								// to 3, the count is always 1.
-								sj = rr.Next(1, Convert.ToInt32(filterWeightLabel.Text) / 2);
+								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(filterWeightLabel.Text) / 2));
 							}
 							else
 							{
@@ -220,7 +224,7 @@ namespace load
 							int sj = 1;
 							if (Convert.ToInt32(filterTypeLabel.Text) != 1)
 							{
-								sj = rr.Next(1, Convert.ToInt32(filterTypeLabel.Text) / 2);
+								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(filterTypeLabel.Text) / 2));
 							}
 							else
 							{

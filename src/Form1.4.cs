@@ -142,7 +142,7 @@ namespace load
 								// advance one pixel.
 								cursorPosition.X += 0.04f;
 								((Graphics)val).DrawEllipse(Pens.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Blue), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								((Graphics)val).FillEllipse((Brush)Brushes.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								chartBox.Image = (Image)canvasBitmap;
 								frameDelta = 0f;
 							}
@@ -150,7 +150,7 @@ namespace load
 							{
 								cursorPosition.X += 0.04f;
 								((Graphics)val).DrawEllipse(Pens.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Red), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								((Graphics)val).FillEllipse((Brush)Brushes.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								chartBox.Image = (Image)canvasBitmap;
 								frameDelta = 0f;
 							}
@@ -159,7 +159,7 @@ namespace load
 						{
 							cursorPosition.X += 0.04f;
 							((Graphics)val).DrawEllipse(Pens.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-							((Graphics)val).FillEllipse((Brush)new SolidBrush(Color.Green), cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+							((Graphics)val).FillEllipse((Brush)Brushes.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 							chartBox.Image = (Image)canvasBitmap;
 							frameDelta = 0f;
 						}
@@ -174,6 +174,7 @@ namespace load
 						{
 							logBox.AppendText("对点更新错误:" + ex3.ToString() + DateTime.Now.ToString());
 						}
+						val.Dispose();
 					}
 				
 			}
@@ -209,10 +210,9 @@ namespace load
 			// by GetTimeSpan.
 			if (GetTimeSpan(DateTime.Now.ToString(), "06:00:00", "23:59:00") || GetTimeSpan(DateTime.Now.ToString(), "00:00:00", "05:59:00"))
 			{
-				// Every qualifying tick starts a new thread that runs LoadChatData.
-				ThreadStart start = new ThreadStart(LoadChatData);
-				Thread thread = new Thread(start);
-				thread.Start();
+				// Every qualifying tick runs LoadChatData on this thread, which owns the chart, its
+				// labels and pendingItems.
+				LoadChatData();
 			}
 		}
 

@@ -23,21 +23,22 @@ namespace load
       bool flag = this.KnownItemsList.Items.Count < 1 || this.todaydata == null;
       if (!flag)
       {
-        // Maps each whole alert line to how often it occurs. Only identical lines count as
-        // repeats, so two alerts for the same code with different text are counted separately.
+        // Maps each code, at columns 6-11 of a line, to how many alert lines have it, whatever
+        // the rest of those lines says. A line shorter than 12 characters makes Substring throw.
         Dictionary<string, int> dictionary = new Dictionary<string, int>();
         for (int i = 0; i < data.Length; i++)
         {
-          bool flag2 = !dictionary.ContainsKey(data[i]);
+          string code = data[i].Substring(6, 6).Trim();
+          bool flag2 = !dictionary.ContainsKey(code);
           if (flag2)
           {
-            dictionary.Add(data[i], 1);
+            dictionary.Add(code, 1);
           }
           else
           {
             Dictionary<string, int> dictionary2;
             string key;
-            (dictionary2 = dictionary)[key = data[i]] = dictionary2[key] + 1;
+            (dictionary2 = dictionary)[key = code] = dictionary2[key] + 1;
           }
         }
         // Sorted by count, highest first, so codes are appended to the list in order of frequency.
@@ -49,9 +50,7 @@ namespace load
           bool flag3 = keyValuePair.Value > 3;
           if (flag3)
           {
-            // The code sits at columns 6-11 of a line. A line shorter than 12 characters makes
-            // Substring throw, and a line shorter than 23 fails at the category read below.
-            string text = keyValuePair.Key.Substring(6, 6).Trim();
+            string text = keyValuePair.Key;
             bool flag4 = false;
             // Skips codes that are already listed, so a later call does not add duplicates.
             foreach (object obj in this.filteredListView.Items)
@@ -66,10 +65,10 @@ namespace load
             bool flag6 = !flag4;
             if (flag6)
             {
-              // The 5-character field at column 18 is trimmed and matched against prefixes. Only
-              // 000, 001, 600, 601 and 603 are added. 002, 003, 300 and any other value are left
-              // out.
-              string text2 = keyValuePair.Key.Substring(18, 5).Trim();
+              // The 5-character field at column 18 of the code's first line is trimmed and matched
+              // against prefixes; a line shorter than 23 characters fails here. Only 000, 001,
+              // 600, 601 and 603 are added. 002, 003, 300 and any other value are left out.
+              string text2 = data.First(line => line.Substring(6, 6).Trim() == text).Substring(18, 5).Trim();
               string text3 = text2;
               string text4 = text3;
               if (text4 != null)
@@ -192,7 +191,8 @@ namespace load
     private void AppendLatestRecord(object sender, EventArgs e)
     {
       this.threadloaddata();
-      bool flag = this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.Q8fejaiUkk;
+      // An empty alerts file, as before the day's first alert, leaves nothing to log.
+      bool flag = this.KnownItemsList.Items.Count > 0 && this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.Q8fejaiUkk;
       if (flag)
       {
         try
@@ -333,11 +333,14 @@ namespace load
         string text = this.returntext("http://query.sse.com.cn/infodisplay/queryLatestMarketProductsStatus.do?isIPO=false&isPrefer=false&isUnderlying=false&isWarrant=false&isGDR=false&isPerpetualBond=false&isFund=false&isAfterHours=false", Encoding.GetEncoding("utf-8"));
         int num = 0;
         int num2 = 0;
-        // Reads exactly 30 productBean entries. A reply with fewer entries makes IndexOf return -1
-        // and Substring read from the wrong place or throw.
+        // Reads up to 30 productBean entries, and stops where a shorter reply has no more.
         for (int i = 1; i <= 30; i++)
         {
           num = text.IndexOf("<productBean>", num);
+          if (num < 0)
+          {
+            break;
+          }
           // The first 6 characters after the tag are taken as the security code.
           string text2 = text.Substring(num + "<productBean>".Length, 6);
           num += "<productBean>".Length;
@@ -429,6 +432,11 @@ namespace load
             this.logBox.AppendText("图片加载停止 时间：" + DateTime.Now);
           }
         }
+        else
+        {
+          // While the switch is off, a pass only waits before the flag is read again.
+          Thread.Sleep(100);
+        }
       }
     }
 
@@ -469,6 +477,10 @@ namespace load
           {
             this.logBox.AppendText("图片加载停止 时间：" + DateTime.Now);
           }
+        }
+        else
+        {
+          Thread.Sleep(100);
         }
       }
     }

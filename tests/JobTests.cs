@@ -70,8 +70,20 @@ namespace load.Tests
                 string alerts = Path.Combine(f.Folder, "alerts.txt");
                 string log = Path.Combine(f.Folder, DateTime.Now.Day + ".txt");
                 List<string> pending = f.Get<List<string>>("pendingItems");
+                // An empty alerts file, as before the day's first alert, is no error.
+                string[] lines = File.ReadAllLines(alerts);
+                f.Get<ListView>("KnownItemsList").Items.Clear();
+                File.WriteAllText(alerts, "");
+                try
+                {
+                    FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
+                }
+                finally
+                {
+                    File.WriteAllLines(alerts, lines);
+                }
                 FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
-                string[] distinct = File.ReadAllLines(alerts).Distinct().ToArray();
+                string[] distinct = lines.Distinct().ToArray();
                 Assert.Equal(distinct, Texts(f.Get<ListView>("KnownItemsList")));
 
                 string first = "15 深  000002 万科股份 000   xN=0.1 快速上涨";
@@ -126,6 +138,9 @@ namespace load.Tests
                 // 300750 (5 times) and 002415 (4 times) have prefixes that the filter leaves out;
                 // 600036 occurs only 3 times.
                 Assert.Equal(new[] { "000001", "600519", "601318" }, Texts(filtered));
+                // Alerts of one code count together, whatever the rest of their lines says.
+                f.Form.MIAN2(new[] { "10 沪A 600036 招商银行 600   竞价上涨", "11 沪A 600036 招商银行 600   xP=0.3 大笔买入", "13 沪A 600036 招商银行 600   打开跌停", "14 沪A 600036 招商银行 600   xN:0.2 有大卖盘" });
+                Assert.Equal("600036", Texts(filtered).Last());
             });
         }
 
@@ -169,7 +184,8 @@ namespace load.Tests
                 pending.Clear();
                 pending.AddRange(new[] { "a xP=1", "b xN=1", "c xP=2" });
                 float offset = f.Get<float>("accumulatedOffset");
-                f.Form.LoadChatData();
+                // The chart timer's tick plots the queued signals before it returns.
+                FormFixture.Raise(f.Get<System.Windows.Forms.Timer>("chartTimer"), "OnTick", EventArgs.Empty);
                 Assert.Equal(offset - 0.6f, f.Get<float>("accumulatedOffset"), 3);
                 Assert.Equal(Convert.ToString(f.Get<float>("accumulatedOffset") * -1f), f.Get<Label>("elapsedLabel").Text);
                 Assert.Empty(pending);

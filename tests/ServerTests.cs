@@ -19,19 +19,25 @@ namespace load.Tests
     public sealed class ServerTests : IDisposable
     {
         private readonly FormFixture f;
-        private readonly Process server;
+        private Process server;
         private readonly string bin = AppDomain.CurrentDomain.BaseDirectory;
 
         public ServerTests(FormFixture fixture)
         {
             f = fixture;
+            server = Start(Path.Combine(bin, "products.txt"));
+        }
+
+        private Process Start(string products)
+        {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "MarketServer.exe") + "\" " + port) { UseShellExecute = false, RedirectStandardOutput = true });
-            server.StandardOutput.ReadLine();
+            Process process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "MarketServer.exe") + "\" " + port + " \"" + products + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            process.StandardOutput.ReadLine();
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+            return process;
         }
 
         public void Dispose()
@@ -56,6 +62,19 @@ namespace load.Tests
                     string description = products[i].Length > 7 ? products[i].Substring(7, 4) : "";
                     Assert.StartsWith(code + description, list.Items[i].Text);
                 }
+            });
+
+            // A reply with fewer products lists just those.
+            string few = Path.Combine(f.Folder, "few.txt");
+            File.WriteAllLines(few, products.Take(3));
+            Dispose();
+            server = Start(few);
+            f.Ui(() =>
+            {
+                ListView list = f.Get<ListView>("errorListView");
+                list.Items.Clear();
+                f.Get<Button>("remoteItemsButton").PerformClick();
+                Assert.Equal(3, list.Items.Count);
             });
         }
 
