@@ -14,9 +14,9 @@ namespace load
     public partial class Form1 : Form
     {
         private string[] todaydata;
-        private string Q8fejaiUkk;
+        private string lastLoggedAlert;
         private List<string> pendingItems = new List<string>();
-        private RequestSettings neke3uxrNG = new RequestSettings();
+        private RequestSettings fetchRequest = new RequestSettings();
         private RequestSettings remoteRequest = new RequestSettings();
         private HttpHelper dataProvider = new HttpHelper();
         private string returncode;
@@ -24,7 +24,7 @@ namespace load
         private Bitmap canvasBitmap = new Bitmap(720, 680);
         private PointF cursorPosition;
         private float frameDelta, accumulatedOffset;
-        private bool A2GebiYRKY = true;
+        private bool plotting = true;
 
         public Form1()
         {

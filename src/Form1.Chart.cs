@@ -74,13 +74,13 @@ namespace load
 					string text = DateTime.Now.ToString("fff");
 					if (text.Contains(".000") || text.Contains("00:00:00"))
 					{
-						A2GebiYRKY = true;
+						plotting = true;
 					}
 					if (text.Contains("23:59:00") || text.Contains("05:59:00"))
 					{
-						A2GebiYRKY = false;
+						plotting = false;
 					}
-					if (A2GebiYRKY)
+					if (plotting)
 					{
 						Graphics val = Graphics.FromImage((Image)canvasBitmap);
 						// An empty queue still advances X and draws a green dot at the current

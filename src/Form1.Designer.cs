@@ -18,8 +18,8 @@ namespace load
             this.label11 = new System.Windows.Forms.Label();
             this.addressTextBox = new System.Windows.Forms.TextBox();
             this.DelayBox = new System.Windows.Forms.TextBox();
-            this.containsFilterCheckBox = new System.Windows.Forms.CheckBox();
-            this.dFTSA8MW1g = new System.Windows.Forms.CheckBox();
+            this.shanghaiFilterCheckBox = new System.Windows.Forms.CheckBox();
+            this.shenzhenFilterCheckBox = new System.Windows.Forms.CheckBox();
             this.autoFilterCheckBox = new System.Windows.Forms.CheckBox();
             this.MatchFilterCheck = new System.Windows.Forms.CheckBox();
             this.codeImageCheckBox = new System.Windows.Forms.CheckBox();
@@ -63,7 +63,7 @@ namespace load
             this.ResultLabel12 = new System.Windows.Forms.Label();
             this.ResultLabel13 = new System.Windows.Forms.Label();
             this.ResultLabel14 = new System.Windows.Forms.Label();
-            this.vow0i4vmog = new System.Windows.Forms.Label();
+            this.ResultLabel15 = new System.Windows.Forms.Label();
             this.ResultLabel16 = new System.Windows.Forms.Label();
             this.ResultLabel17 = new System.Windows.Forms.Label();
             this.ResultLabel18 = new System.Windows.Forms.Label();
@@ -81,7 +81,7 @@ namespace load
             this.ResultLabel30 = new System.Windows.Forms.Label();
             this.SummaryLabel30 = new System.Windows.Forms.Label();
             this.ResultLabel31 = new System.Windows.Forms.Label();
-            this.jOe0UBHEC7 = new System.Windows.Forms.Label();
+            this.ResultLabel32 = new System.Windows.Forms.Label();
             this.ResultLabel33 = new System.Windows.Forms.Label();
             this.ResultLabel35 = new System.Windows.Forms.Label();
             this.ResultLabel36 = new System.Windows.Forms.Label();
@@ -205,14 +205,14 @@ namespace load
             this.DelayBox.Location = new System.Drawing.Point(870, 8);
             this.DelayBox.Size = new System.Drawing.Size(70, 24);
             this.DelayBox.Text = "1000";
-            // containsFilterCheckBox
-            this.containsFilterCheckBox.Location = new System.Drawing.Point(8, 36);
-            this.containsFilterCheckBox.Size = new System.Drawing.Size(50, 24);
-            this.containsFilterCheckBox.Text = "沪";
-            // dFTSA8MW1g
-            this.dFTSA8MW1g.Location = new System.Drawing.Point(60, 36);
-            this.dFTSA8MW1g.Size = new System.Drawing.Size(50, 24);
-            this.dFTSA8MW1g.Text = "深";
+            // shanghaiFilterCheckBox
+            this.shanghaiFilterCheckBox.Location = new System.Drawing.Point(8, 36);
+            this.shanghaiFilterCheckBox.Size = new System.Drawing.Size(50, 24);
+            this.shanghaiFilterCheckBox.Text = "沪";
+            // shenzhenFilterCheckBox
+            this.shenzhenFilterCheckBox.Location = new System.Drawing.Point(60, 36);
+            this.shenzhenFilterCheckBox.Size = new System.Drawing.Size(50, 24);
+            this.shenzhenFilterCheckBox.Text = "深";
             // autoFilterCheckBox
             this.autoFilterCheckBox.Location = new System.Drawing.Point(112, 36);
             this.autoFilterCheckBox.Size = new System.Drawing.Size(100, 24);
@@ -374,7 +374,7 @@ namespace load
             this.ResultLabel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.vow0i4vmog.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ResultLabel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -392,7 +392,7 @@ namespace load
             this.ResultLabel30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.SummaryLabel30.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel31.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.jOe0UBHEC7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ResultLabel32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel33.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel35.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.ResultLabel36.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -551,7 +551,7 @@ namespace load
                 this.ResultLabel12,
                 this.ResultLabel13,
                 this.ResultLabel14,
-                this.vow0i4vmog,
+                this.ResultLabel15,
                 this.ResultLabel16,
                 this.ResultLabel17,
                 this.ResultLabel18,
@@ -569,7 +569,7 @@ namespace load
                 this.ResultLabel30,
                 this.SummaryLabel30,
                 this.ResultLabel31,
-                this.jOe0UBHEC7,
+                this.ResultLabel32,
                 this.ResultLabel33,
                 this.ResultLabel35,
                 this.ResultLabel36,
@@ -673,8 +673,8 @@ namespace load
                 this.label11,
                 this.addressTextBox,
                 this.DelayBox,
-                this.containsFilterCheckBox,
-                this.dFTSA8MW1g,
+                this.shanghaiFilterCheckBox,
+                this.shenzhenFilterCheckBox,
                 this.autoFilterCheckBox,
                 this.MatchFilterCheck,
                 this.codeImageCheckBox,
@@ -714,8 +714,8 @@ namespace load
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.TextBox addressTextBox;
         private System.Windows.Forms.TextBox DelayBox;
-        private System.Windows.Forms.CheckBox containsFilterCheckBox;
-        private System.Windows.Forms.CheckBox dFTSA8MW1g;
+        private System.Windows.Forms.CheckBox shanghaiFilterCheckBox;
+        private System.Windows.Forms.CheckBox shenzhenFilterCheckBox;
         private System.Windows.Forms.CheckBox autoFilterCheckBox;
         private System.Windows.Forms.CheckBox MatchFilterCheck;
         private System.Windows.Forms.CheckBox codeImageCheckBox;
@@ -759,7 +759,7 @@ namespace load
         private System.Windows.Forms.Label ResultLabel12;
         private System.Windows.Forms.Label ResultLabel13;
         private System.Windows.Forms.Label ResultLabel14;
-        private System.Windows.Forms.Label vow0i4vmog;
+        private System.Windows.Forms.Label ResultLabel15;
         private System.Windows.Forms.Label ResultLabel16;
         private System.Windows.Forms.Label ResultLabel17;
         private System.Windows.Forms.Label ResultLabel18;
@@ -777,7 +777,7 @@ namespace load
         private System.Windows.Forms.Label ResultLabel30;
         private System.Windows.Forms.Label SummaryLabel30;
         private System.Windows.Forms.Label ResultLabel31;
-        private System.Windows.Forms.Label jOe0UBHEC7;
+        private System.Windows.Forms.Label ResultLabel32;
         private System.Windows.Forms.Label ResultLabel33;
         private System.Windows.Forms.Label ResultLabel35;
         private System.Windows.Forms.Label ResultLabel36;

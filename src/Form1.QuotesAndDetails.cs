@@ -23,10 +23,10 @@ namespace load {
                         // The URL carries a fresh 20-character random string and the current unix
                         // time, the time twice. Every poll therefore builds a different address.
                         string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.PrimaryHost  + AppState.AppStateStore.RetryCount + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
-                        neke3uxrNG.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-                        neke3uxrNG.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
-                        neke3uxrNG.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
-                        AppState.AppStateStore.LastResult= dataProvider.FetchText(callturl, neke3uxrNG, Encoding.UTF8);
+                        fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
+                        fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
+                        fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+                        AppState.AppStateStore.LastResult= dataProvider.FetchText(callturl, fetchRequest, Encoding.UTF8);
                         Thread.Sleep(300);
                         // Every field from index 2 to 43 is read, except 34 and 39, so a reply
                         // with fewer than 44 comma-separated fields throws. The catch below then
@@ -92,7 +92,7 @@ namespace load {
                             ResultLabel12.Text = pingfen11;
                             ResultLabel13.Text = pingfen12;
                             ResultLabel14.Text = pingfen13;
-                            vow0i4vmog.Text = pingfen14;
+                            ResultLabel15.Text = pingfen14;
                             ResultLabel16.Text = pingfen15;
                             ResultLabel17.Text = pingfen16;
                             ResultLabel18.Text = pingfen17;
@@ -112,7 +112,7 @@ namespace load {
                             // suffix 4064 added.
                             SummaryLabel30.Text = pingfen29+ StringResources.StringTable.M99KrkSuoW( 4064);
                             ResultLabel31.Text = pingfen30;
-                            jOe0UBHEC7.Text = pingfen31;
+                            ResultLabel32.Text = pingfen31;
                             ResultLabel33.Text = pingfen32;
                             ResultLabel35.Text = pingfen33;
                             ResultLabel36.Text = pingfen34;
@@ -146,10 +146,10 @@ namespace load {
         }
         private void RefreshDetailList() {
             string calturlduizhan = StringResources.StringTable.M99KrkSuoW( 4110);
-            neke3uxrNG.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-            neke3uxrNG.ContentType =StringResources.StringTable.M99KrkSuoW( 2534);
-            neke3uxrNG.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
-            string dizhi3 = dataProvider.FetchText(calturlduizhan,neke3uxrNG, Encoding.UTF8);
+            fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
+            fetchRequest.ContentType =StringResources.StringTable.M99KrkSuoW( 2534);
+            fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+            string dizhi3 = dataProvider.FetchText(calturlduizhan,fetchRequest, Encoding.UTF8);
             // CurrentUrl is pulled out of the first page once, before the loop. Every later
             // request in this method and in RefreshParsedList reuses it, and it is never refreshed
             // here. This call sits outside any try, so a failed fetch or a missing marker ends the
@@ -164,10 +164,10 @@ namespace load {
                         // from the PendingCode check onward still runs.
                         Thread.Sleep(Convert.ToInt32(DelayBox.Text));
                         string callturlduizhan = StringResources.StringTable.M99KrkSuoW( 4328) + AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 4746) +GetRandomString(15) + StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
-                        neke3uxrNG.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-                        neke3uxrNG.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
-                        neke3uxrNG.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
-                        string dizhi3duizhan = dataProvider.FetchText(callturlduizhan, neke3uxrNG, Encoding.UTF8);
+                        fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
+                        fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
+                        fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+                        string dizhi3duizhan = dataProvider.FetchText(callturlduizhan, fetchRequest, Encoding.UTF8);
                         dizhi3duizhan=dizhi3duizhan.Replace(StringResources.StringTable.M99KrkSuoW( 4796),"");
                         Thread.Sleep(300);
                         
@@ -243,10 +243,10 @@ namespace load {
             try
             {
                 string calturl = StringResources.StringTable.M99KrkSuoW(4912) + AppState.AppStateStore.PendingCode + StringResources.StringTable.M99KrkSuoW(5070) + AppState.AppStateStore.CurrentUrl + StringResources.StringTable.M99KrkSuoW(4746) + GetRandomString(15) + StringResources.StringTable.M99KrkSuoW(3906) + GetCurrentTimeunix(DateTime.Now);
-                neke3uxrNG.Accept = StringResources.StringTable.M99KrkSuoW(2456);
-                neke3uxrNG.ContentType = StringResources.StringTable.M99KrkSuoW(2534);
-                neke3uxrNG.UserAgent = StringResources.StringTable.M99KrkSuoW(3916);
-                string scire = dataProvider.FetchText(calturl, neke3uxrNG, Encoding.UTF8);
+                fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW(2456);
+                fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW(2534);
+                fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW(3916);
+                string scire = dataProvider.FetchText(calturl, fetchRequest, Encoding.UTF8);
                 // Only the text between markers 5332 and 4802 is parsed. If either marker is
                 // missing, Between throws and the whole refresh is skipped after logging.
                 string chengjiu2 = Between(scire, StringResources.StringTable.M99KrkSuoW(5332), StringResources.StringTable.M99KrkSuoW(4802));

@@ -18,7 +18,7 @@ namespace load
     /// filteredListView. Does nothing while KnownItemsList is empty or todaydata is null.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void MIAN2(string[] data)
+    public void AddFrequentCodes(string[] data)
     {
       bool flag = this.KnownItemsList.Items.Count < 1 || this.todaydata == null;
       if (!flag)
@@ -111,7 +111,7 @@ namespace load
 
     /// <summary>
     /// Splits the alerts in detailListView for the selected account's code into five lists by the
-    /// same column-18 prefix. This uses a different grouping from MIAN2: 002 and 003 go to history,
+    /// same column-18 prefix. This uses a different grouping from AddFrequentCodes: 002 and 003 go to history,
     /// 300, 600 and 601 go to blacklist, 603 to level four, and anything else to other.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace load
     {
       this.threadloaddata();
       // An empty alerts file, as before the day's first alert, leaves nothing to log.
-      bool flag = this.KnownItemsList.Items.Count > 0 && this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.Q8fejaiUkk;
+      bool flag = this.KnownItemsList.Items.Count > 0 && this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.lastLoggedAlert;
       if (flag)
       {
         try
@@ -203,15 +203,15 @@ namespace load
           StreamWriter streamWriter = new StreamWriter(fileStream);
           // The last-seen text is updated before filtering, so an item the filter skips is still
           // treated as handled and is not retried.
-          this.Q8fejaiUkk = this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text;
-          bool flag2 = this.containsFilterCheckBox.Checked || this.dFTSA8MW1g.Checked;
+          this.lastLoggedAlert = this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text;
+          bool flag2 = this.shanghaiFilterCheckBox.Checked || this.shenzhenFilterCheckBox.Checked;
           if (flag2)
           {
             // When both boxes are checked, only the 沪 filter applies and the 深 box is ignored.
-            bool @checked = this.containsFilterCheckBox.Checked;
+            bool @checked = this.shanghaiFilterCheckBox.Checked;
             if (@checked)
             {
-              bool flag3 = this.Q8fejaiUkk.Contains("沪");
+              bool flag3 = this.lastLoggedAlert.Contains("沪");
               if (flag3)
               {
                 streamWriter.WriteLine(this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text);
@@ -219,10 +219,10 @@ namespace load
             }
             else
             {
-              bool checked2 = this.dFTSA8MW1g.Checked;
+              bool checked2 = this.shenzhenFilterCheckBox.Checked;
               if (checked2)
               {
-                bool flag4 = this.Q8fejaiUkk.Contains("深");
+                bool flag4 = this.lastLoggedAlert.Contains("深");
                 if (flag4)
                 {
                   streamWriter.WriteLine(this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text);
@@ -277,10 +277,10 @@ namespace load
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string returntext(string uri, Encoding encoding)
     {
-      this.neke3uxrNG.Accept = "*/*";
-      this.neke3uxrNG.ContentType = "text/html";
-      this.neke3uxrNG.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; .NET4.0C; .NET4.0E)";
-      string result = this.dataProvider.FetchText(uri, this.neke3uxrNG, encoding);
+      this.fetchRequest.Accept = "*/*";
+      this.fetchRequest.ContentType = "text/html";
+      this.fetchRequest.UserAgent = "Mozilla/4.0 (compatible; MSIE 6.0; Windows NT 5.1; SV1; .NET4.0C; .NET4.0E)";
+      string result = this.dataProvider.FetchText(uri, this.fetchRequest, encoding);
       return result;
     }
 
@@ -307,7 +307,7 @@ namespace load
       bool @checked = this.autoFilterCheckBox.Checked;
       if (@checked)
       {
-        this.MIAN2(this.todaydata);
+        this.AddFrequentCodes(this.todaydata);
       }
     }
 

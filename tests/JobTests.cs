@@ -96,7 +96,7 @@ namespace load.Tests
                 Assert.Equal(first, File.ReadAllLines(log).Last());
                 Assert.Equal(new[] { first }, pending.ToArray());
 
-                CheckBox shanghai = f.Get<CheckBox>("containsFilterCheckBox");
+                CheckBox shanghai = f.Get<CheckBox>("shanghaiFilterCheckBox");
                 shanghai.Checked = true;
                 File.AppendAllText(alerts, "15 深  000063 中兴通讯 000   xN=0.2 快速上涨\n");
                 FormFixture.Raise(timer, "OnTick", EventArgs.Empty);
@@ -139,7 +139,7 @@ namespace load.Tests
                 // 600036 occurs only 3 times.
                 Assert.Equal(new[] { "000001", "600519", "601318" }, Texts(filtered));
                 // Alerts of one code count together, whatever the rest of their lines says.
-                f.Form.MIAN2(new[] { "10 沪A 600036 招商银行 600   竞价上涨", "11 沪A 600036 招商银行 600   xP=0.3 大笔买入", "13 沪A 600036 招商银行 600   打开跌停", "14 沪A 600036 招商银行 600   xN:0.2 有大卖盘" });
+                f.Form.AddFrequentCodes(new[] { "10 沪A 600036 招商银行 600   竞价上涨", "11 沪A 600036 招商银行 600   xP=0.3 大笔买入", "13 沪A 600036 招商银行 600   打开跌停", "14 沪A 600036 招商银行 600   xN:0.2 有大卖盘" });
                 Assert.Equal("600036", Texts(filtered).Last());
             });
         }
