@@ -23,7 +23,7 @@ namespace load
         private int title;
         private Bitmap canvasBitmap = new Bitmap(720, 680);
         private PointF cursorPosition;
-        private float frameDelta, accumulatedOffset;
+        private float signalSum, accumulatedOffset;
         private bool plotting = true;
 
         public Form1()
@@ -61,7 +61,7 @@ namespace load
         /// </summary>
         public void threadloaddata()
         {
-            todaydata = File.ReadAllLines(addressTextBox.Text + "alerts.txt");
+            todaydata = File.ReadAllLines(folderTextBox.Text + "alerts.txt");
             HashSet<string> known = new HashSet<string>(KnownItemsList.Items.Cast<ListViewItem>().Select(item => item.Text));
             foreach (string line in todaydata)
             {
@@ -78,14 +78,14 @@ namespace load
         public void giveAllStockCode()
         {
             detailListView.Items.Clear();
-            accountListView.Items.Clear();
+            codeCountListView.Items.Clear();
             foreach (string line in todaydata)
             {
                 detailListView.Items.Add(line);
             }
             foreach (IGrouping<string, string> code in todaydata.GroupBy(line => line.Substring(6, 6).Trim()))
             {
-                accountListView.Items.Add(code.Key + ".." + code.Count());
+                codeCountListView.Items.Add(code.Key + ".." + code.Count());
             }
         }
 
@@ -94,7 +94,7 @@ namespace load
         /// </summary>
         public string FetchStockCode(string code)
         {
-            string path = addressTextBox.Text + StringTable.GetString(5696);
+            string path = folderTextBox.Text + StringTable.GetString(5696);
             string prefix = code + StringTable.GetString(5458);
             if (File.Exists(path))
             {

@@ -65,7 +65,7 @@ namespace load
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void LoadChatData()
+		public void LoadChartData()
 		{
 
 			try
@@ -87,7 +87,7 @@ namespace load
 						// offset.
 						if (pendingItems.Count >= 1)
 						{
-							frameDelta = 0f;
+							signalSum = 0f;
 							using (List<string>.Enumerator enumerator = pendingItems.GetEnumerator())
 							{
 								while (enumerator.MoveNext())
@@ -95,35 +95,35 @@ namespace load
 									string current = enumerator.Current;
 									if (current.Contains("xP="))
 									{
-										frameDelta -= 0.2f;
+										signalSum -= 0.2f;
 									}
 									else if (current.Contains("xN="))
 									{
-										frameDelta -= 0.2f;
+										signalSum -= 0.2f;
 									}
 									else if (current.Contains("xP-"))
 									{
-										frameDelta += 0.2f;
+										signalSum += 0.2f;
 									}
 									else if (current.Contains("xN-"))
 									{
-										frameDelta += 0.2f;
+										signalSum += 0.2f;
 									}
 									else if (current.Contains("xP:"))
 									{
-										frameDelta -= 0.2f;
+										signalSum -= 0.2f;
 									}
 									else if (current.Contains("xN:"))
 									{
-										frameDelta -= 0.2f;
+										signalSum -= 0.2f;
 									}
 									else if (current.Contains("xP="))
 									{
-										frameDelta += 0.2f;
+										signalSum += 0.2f;
 									}
 									else if (current.Contains("xN-"))
 									{
-										frameDelta += 0.2f;
+										signalSum += 0.2f;
 									}
 								}
 							}
@@ -131,12 +131,12 @@ namespace load
 							// offset only once.
 							pendingItems.Clear();
 							// Screen Y grows downward, so a positive sum moves the dot down.
-							// elapsedLabel negates the offset so that upward movement reads as
+							// plotOffsetLabel negates the offset so that upward movement reads as
 							// positive.
-							accumulatedOffset += frameDelta;
+							accumulatedOffset += signalSum;
 							// If queued signals cancel to exactly zero, neither branch runs: X
 							// does not advance and no dot is drawn.
-							if (frameDelta > 0f)
+							if (signalSum > 0f)
 							{
 								// Each plotted tick moves X by 0.04, so 25 ticks are needed to
 								// advance one pixel.
@@ -144,15 +144,15 @@ namespace load
 								((Graphics)val).DrawEllipse(Pens.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								((Graphics)val).FillEllipse((Brush)Brushes.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								chartBox.Image = (Image)canvasBitmap;
-								frameDelta = 0f;
+								signalSum = 0f;
 							}
-							else if (frameDelta < 0f)
+							else if (signalSum < 0f)
 							{
 								cursorPosition.X += 0.04f;
 								((Graphics)val).DrawEllipse(Pens.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								((Graphics)val).FillEllipse((Brush)Brushes.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 								chartBox.Image = (Image)canvasBitmap;
-								frameDelta = 0f;
+								signalSum = 0f;
 							}
 						}
 						else
@@ -161,14 +161,14 @@ namespace load
 							((Graphics)val).DrawEllipse(Pens.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 							((Graphics)val).FillEllipse((Brush)Brushes.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
 							chartBox.Image = (Image)canvasBitmap;
-							frameDelta = 0f;
+							signalSum = 0f;
 						}
 						// A failure while updating the labels is logged separately and does not
 						// reach the outer handler.
 						try
 						{
-							startTimeLabel.Text = Convert.ToString(cursorPosition.X);
-							elapsedLabel.Text = Convert.ToString(accumulatedOffset * -1f);
+							plotXLabel.Text = Convert.ToString(cursorPosition.X);
+							plotOffsetLabel.Text = Convert.ToString(accumulatedOffset * -1f);
 						}
 						catch (Exception ex3)
 						{
@@ -210,9 +210,9 @@ namespace load
 			// by GetTimeSpan.
 			if (GetTimeSpan(DateTime.Now.ToString(), "06:00:00", "23:59:00") || GetTimeSpan(DateTime.Now.ToString(), "00:00:00", "05:59:00"))
 			{
-				// Every qualifying tick runs LoadChatData on this thread, which owns the chart, its
+				// Every qualifying tick runs LoadChartData on this thread, which owns the chart, its
 				// labels and pendingItems.
-				LoadChatData();
+				LoadChartData();
 			}
 		}
 

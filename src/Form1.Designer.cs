@@ -7,16 +7,16 @@ namespace load
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.portTextBox = new System.Windows.Forms.TextBox();
+            this.codeTextBox = new System.Windows.Forms.TextBox();
             this.submitButton = new System.Windows.Forms.Button();
             this.intervalBox = new System.Windows.Forms.TextBox();
             this.stopButton = new System.Windows.Forms.Button();
             this.allCodesButton = new System.Windows.Forms.Button();
             this.remoteItemsButton = new System.Windows.Forms.Button();
             this.noticeButton = new System.Windows.Forms.Button();
-            this.button24 = new System.Windows.Forms.Button();
-            this.label11 = new System.Windows.Forms.Label();
-            this.addressTextBox = new System.Windows.Forms.TextBox();
+            this.budgetButton = new System.Windows.Forms.Button();
+            this.registerLabel = new System.Windows.Forms.Label();
+            this.folderTextBox = new System.Windows.Forms.TextBox();
             this.DelayBox = new System.Windows.Forms.TextBox();
             this.shanghaiFilterCheckBox = new System.Windows.Forms.CheckBox();
             this.shenzhenFilterCheckBox = new System.Windows.Forms.CheckBox();
@@ -30,23 +30,23 @@ namespace load
             this.KnownItemsList = new System.Windows.Forms.ListView();
             this.logBox = new LogTextBox();
             this.MatchLogBox = new LogTextBox();
-            this.bannerPictureBox = new System.Windows.Forms.PictureBox();
-            this.imageBoxTwo = new System.Windows.Forms.PictureBox();
-            this.captchaPictureBox = new System.Windows.Forms.PictureBox();
+            this.chartImageBox = new System.Windows.Forms.PictureBox();
+            this.chartImageBoxTwo = new System.Windows.Forms.PictureBox();
+            this.minuteChartImageBox = new System.Windows.Forms.PictureBox();
             this.StatusLabel = new System.Windows.Forms.Label();
             this.lastRunLabel = new System.Windows.Forms.Label();
-            this.startTimeLabel = new System.Windows.Forms.Label();
-            this.elapsedLabel = new System.Windows.Forms.Label();
-            this.errorListView = new System.Windows.Forms.ListView();
+            this.plotXLabel = new System.Windows.Forms.Label();
+            this.plotOffsetLabel = new System.Windows.Forms.Label();
+            this.suspendedListView = new System.Windows.Forms.ListView();
             this.resultsListView = new System.Windows.Forms.ListView();
-            this.dataListView = new System.Windows.Forms.ListView();
-            this.proxyLabel = new System.Windows.Forms.Label();
+            this.watchListView = new System.Windows.Forms.ListView();
+            this.marqueeLabel = new System.Windows.Forms.Label();
             this.filteredListView = new System.Windows.Forms.ListView();
-            this.accountListView = new System.Windows.Forms.ListView();
+            this.codeCountListView = new System.Windows.Forms.ListView();
             this.detailListView = new System.Windows.Forms.ListView();
             this.levelOneList = new System.Windows.Forms.ListView();
-            this.historyListView = new System.Windows.Forms.ListView();
-            this.blacklistListView = new System.Windows.Forms.ListView();
+            this.levelTwoList = new System.Windows.Forms.ListView();
+            this.levelThreeList = new System.Windows.Forms.ListView();
             this.levelFourList = new System.Windows.Forms.ListView();
             this.otherLevelList = new System.Windows.Forms.ListView();
             this.quotesPanel = new System.Windows.Forms.FlowLayoutPanel();
@@ -92,54 +92,54 @@ namespace load
             this.ResultLabel42 = new System.Windows.Forms.Label();
             this.ResultLabel43 = new System.Windows.Forms.Label();
             this.ordersPanel = new System.Windows.Forms.FlowLayoutPanel();
-            this.infoLabel = new System.Windows.Forms.Label();
-            this.signatureLabel = new System.Windows.Forms.Label();
-            this.secretLabel = new System.Windows.Forms.Label();
-            this.certificateLabel = new System.Windows.Forms.Label();
-            this.keyFileLabel = new System.Windows.Forms.Label();
-            this.localPathLabel = new System.Windows.Forms.Label();
-            this.remotePathLabel = new System.Windows.Forms.Label();
-            this.proxyPassLabel = new System.Windows.Forms.Label();
-            this.secretKeyLabel = new System.Windows.Forms.Label();
-            this.timeLabel = new System.Windows.Forms.Label();
-            this.dayLabel = new System.Windows.Forms.Label();
-            this.monthLabel = new System.Windows.Forms.Label();
-            this.yearLabel = new System.Windows.Forms.Label();
-            this.hourLabel = new System.Windows.Forms.Label();
-            this.minuteLabel = new System.Windows.Forms.Label();
-            this.secondLabel = new System.Windows.Forms.Label();
-            this.weekLabel = new System.Windows.Forms.Label();
-            this.quarterLabel = new System.Windows.Forms.Label();
-            this.sourceLabel = new System.Windows.Forms.Label();
-            this.destinationLabel = new System.Windows.Forms.Label();
-            this.proxyTypeLabel = new System.Windows.Forms.Label();
-            this.proxyPortLabel = new System.Windows.Forms.Label();
-            this.proxyUserLabel = new System.Windows.Forms.Label();
-            this.filterTypeLabel = new System.Windows.Forms.Label();
-            this.filterValueLabel = new System.Windows.Forms.Label();
-            this.filterOperatorLabel = new System.Windows.Forms.Label();
-            this.filterOrderLabel = new System.Windows.Forms.Label();
-            this.filterScopeLabel = new System.Windows.Forms.Label();
-            this.filterGroupLabel = new System.Windows.Forms.Label();
-            this.filterFlagLabel = new System.Windows.Forms.Label();
-            this.filterTargetLabel = new System.Windows.Forms.Label();
-            this.filterModeLabel = new System.Windows.Forms.Label();
-            this.filterSummaryLabel = new System.Windows.Forms.Label();
-            this.filterWeightLabel = new System.Windows.Forms.Label();
-            this.filterLimitLabel = new System.Windows.Forms.Label();
-            this.filterPriorityLabel = new System.Windows.Forms.Label();
-            this.filterNoteLabel = new System.Windows.Forms.Label();
-            this.filterHintLabel = new System.Windows.Forms.Label();
-            this.filterDateLabel = new System.Windows.Forms.Label();
-            this.filterStatusLabel = new System.Windows.Forms.Label();
-            this.filterNameLabel = new System.Windows.Forms.Label();
-            this.filterResultLabel = new System.Windows.Forms.Label();
-            this.filterErrorLabel = new System.Windows.Forms.Label();
-            this.extensionLabel = new System.Windows.Forms.Label();
-            this.filterCountLabel = new System.Windows.Forms.Label();
-            this.apiKeyLabel = new System.Windows.Forms.Label();
-            this.apiKeyTextBox = new LogTextBox();
-            this.passwordTextBox = new LogTextBox();
+            this.field2And3Label = new System.Windows.Forms.Label();
+            this.field4Label = new System.Windows.Forms.Label();
+            this.field4CopyLabel = new System.Windows.Forms.Label();
+            this.field5Label = new System.Windows.Forms.Label();
+            this.field6Label = new System.Windows.Forms.Label();
+            this.field7Label = new System.Windows.Forms.Label();
+            this.lowerBasePriceLabel = new System.Windows.Forms.Label();
+            this.field9Label = new System.Windows.Forms.Label();
+            this.field9CopyLabel = new System.Windows.Forms.Label();
+            this.field10Label = new System.Windows.Forms.Label();
+            this.field11Label = new System.Windows.Forms.Label();
+            this.field12Label = new System.Windows.Forms.Label();
+            this.upperBasePriceLabel = new System.Windows.Forms.Label();
+            this.upperPrice1Label = new System.Windows.Forms.Label();
+            this.upperPrice2Label = new System.Windows.Forms.Label();
+            this.upperPrice3Label = new System.Windows.Forms.Label();
+            this.upperPrice4Label = new System.Windows.Forms.Label();
+            this.upperPrice5Label = new System.Windows.Forms.Label();
+            this.lowerPrice1Label = new System.Windows.Forms.Label();
+            this.lowerPrice2Label = new System.Windows.Forms.Label();
+            this.lowerPrice3Label = new System.Windows.Forms.Label();
+            this.lowerPrice4Label = new System.Windows.Forms.Label();
+            this.lowerPrice5Label = new System.Windows.Forms.Label();
+            this.lowerVolume1Label = new System.Windows.Forms.Label();
+            this.lowerVolume2Label = new System.Windows.Forms.Label();
+            this.lowerVolume3Label = new System.Windows.Forms.Label();
+            this.lowerVolume4Label = new System.Windows.Forms.Label();
+            this.lowerVolume5Label = new System.Windows.Forms.Label();
+            this.lowerThird1Label = new System.Windows.Forms.Label();
+            this.lowerThird2Label = new System.Windows.Forms.Label();
+            this.lowerThird3Label = new System.Windows.Forms.Label();
+            this.lowerThird4Label = new System.Windows.Forms.Label();
+            this.lowerThird5Label = new System.Windows.Forms.Label();
+            this.upperVolume1Label = new System.Windows.Forms.Label();
+            this.upperVolume2Label = new System.Windows.Forms.Label();
+            this.upperVolume3Label = new System.Windows.Forms.Label();
+            this.upperVolume4Label = new System.Windows.Forms.Label();
+            this.upperVolume5Label = new System.Windows.Forms.Label();
+            this.upperThird1Label = new System.Windows.Forms.Label();
+            this.upperThird2Label = new System.Windows.Forms.Label();
+            this.upperThird3Label = new System.Windows.Forms.Label();
+            this.upperThird4Label = new System.Windows.Forms.Label();
+            this.upperThird5Label = new System.Windows.Forms.Label();
+            this.fields26To30Label = new System.Windows.Forms.Label();
+            this.upperPartCountLabel = new System.Windows.Forms.Label();
+            this.lowerPartCountLabel = new System.Windows.Forms.Label();
+            this.upperPartsTextBox = new LogTextBox();
+            this.lowerPartsTextBox = new LogTextBox();
             this.chartBox = new System.Windows.Forms.PictureBox();
             this.DetailList = new System.Windows.Forms.ListView();
             this.ParsedList = new System.Windows.Forms.ListView();
@@ -153,10 +153,10 @@ namespace load
             this.scrollTimer = new System.Windows.Forms.Timer(this.components);
             this.chartTimer = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
-            // portTextBox
-            this.portTextBox.Location = new System.Drawing.Point(8, 8);
-            this.portTextBox.Size = new System.Drawing.Size(90, 24);
-            this.portTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnInputKeyDown);
+            // codeTextBox
+            this.codeTextBox.Location = new System.Drawing.Point(8, 8);
+            this.codeTextBox.Size = new System.Drawing.Size(90, 24);
+            this.codeTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnInputKeyDown);
             // submitButton
             this.submitButton.Location = new System.Drawing.Point(102, 7);
             this.submitButton.Size = new System.Drawing.Size(76, 24);
@@ -187,20 +187,20 @@ namespace load
             this.noticeButton.Size = new System.Drawing.Size(76, 24);
             this.noticeButton.Text = "Update";
             this.noticeButton.Click += new System.EventHandler(this.ShowNotice);
-            // button24
-            this.button24.Location = new System.Drawing.Point(570, 7);
-            this.button24.Size = new System.Drawing.Size(76, 24);
-            this.button24.Text = "Budget";
-            this.button24.Click += new System.EventHandler(this.Button24_Click_1);
-            // label11
-            this.label11.Location = new System.Drawing.Point(652, 12);
-            this.label11.Size = new System.Drawing.Size(60, 20);
-            this.label11.Text = "Register";
-            this.label11.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.label11.Click += new System.EventHandler(this.label11_Click);
-            // addressTextBox
-            this.addressTextBox.Location = new System.Drawing.Point(716, 8);
-            this.addressTextBox.Size = new System.Drawing.Size(150, 24);
+            // budgetButton
+            this.budgetButton.Location = new System.Drawing.Point(570, 7);
+            this.budgetButton.Size = new System.Drawing.Size(76, 24);
+            this.budgetButton.Text = "Budget";
+            this.budgetButton.Click += new System.EventHandler(this.OnBudgetClick);
+            // registerLabel
+            this.registerLabel.Location = new System.Drawing.Point(652, 12);
+            this.registerLabel.Size = new System.Drawing.Size(60, 20);
+            this.registerLabel.Text = "Register";
+            this.registerLabel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.registerLabel.Click += new System.EventHandler(this.OnRegisterLabelClick);
+            // folderTextBox
+            this.folderTextBox.Location = new System.Drawing.Point(716, 8);
+            this.folderTextBox.Size = new System.Drawing.Size(150, 24);
             // DelayBox
             this.DelayBox.Location = new System.Drawing.Point(870, 8);
             this.DelayBox.Size = new System.Drawing.Size(70, 24);
@@ -265,21 +265,21 @@ namespace load
             this.MatchLogBox.Size = new System.Drawing.Size(330, 44);
             this.MatchLogBox.Multiline = true;
             this.MatchLogBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            // bannerPictureBox
-            this.bannerPictureBox.Location = new System.Drawing.Point(952, 8);
-            this.bannerPictureBox.Size = new System.Drawing.Size(170, 120);
-            this.bannerPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.bannerPictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // imageBoxTwo
-            this.imageBoxTwo.Location = new System.Drawing.Point(1126, 8);
-            this.imageBoxTwo.Size = new System.Drawing.Size(170, 120);
-            this.imageBoxTwo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.imageBoxTwo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // captchaPictureBox
-            this.captchaPictureBox.Location = new System.Drawing.Point(952, 132);
-            this.captchaPictureBox.Size = new System.Drawing.Size(170, 120);
-            this.captchaPictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.captchaPictureBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // chartImageBox
+            this.chartImageBox.Location = new System.Drawing.Point(952, 8);
+            this.chartImageBox.Size = new System.Drawing.Size(170, 120);
+            this.chartImageBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.chartImageBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // chartImageBoxTwo
+            this.chartImageBoxTwo.Location = new System.Drawing.Point(1126, 8);
+            this.chartImageBoxTwo.Size = new System.Drawing.Size(170, 120);
+            this.chartImageBoxTwo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.chartImageBoxTwo.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // minuteChartImageBox
+            this.minuteChartImageBox.Location = new System.Drawing.Point(952, 132);
+            this.minuteChartImageBox.Size = new System.Drawing.Size(170, 120);
+            this.minuteChartImageBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.minuteChartImageBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             // StatusLabel
             this.StatusLabel.Location = new System.Drawing.Point(1126, 132);
             this.StatusLabel.Size = new System.Drawing.Size(170, 20);
@@ -287,42 +287,42 @@ namespace load
             // lastRunLabel
             this.lastRunLabel.Location = new System.Drawing.Point(1126, 156);
             this.lastRunLabel.Size = new System.Drawing.Size(170, 20);
-            // startTimeLabel
-            this.startTimeLabel.Location = new System.Drawing.Point(1126, 180);
-            this.startTimeLabel.Size = new System.Drawing.Size(170, 20);
-            this.startTimeLabel.Click += new System.EventHandler(this.OnNoOpEventA);
-            // elapsedLabel
-            this.elapsedLabel.Location = new System.Drawing.Point(1126, 204);
-            this.elapsedLabel.Size = new System.Drawing.Size(170, 20);
-            this.elapsedLabel.Click += new System.EventHandler(this.OnNoOpEventB);
-            // errorListView
-            this.errorListView.Location = new System.Drawing.Point(8, 272);
-            this.errorListView.Size = new System.Drawing.Size(200, 134);
-            this.errorListView.View = System.Windows.Forms.View.List;
+            // plotXLabel
+            this.plotXLabel.Location = new System.Drawing.Point(1126, 180);
+            this.plotXLabel.Size = new System.Drawing.Size(170, 20);
+            this.plotXLabel.Click += new System.EventHandler(this.OnNoOpEventA);
+            // plotOffsetLabel
+            this.plotOffsetLabel.Location = new System.Drawing.Point(1126, 204);
+            this.plotOffsetLabel.Size = new System.Drawing.Size(170, 20);
+            this.plotOffsetLabel.Click += new System.EventHandler(this.OnNoOpEventB);
+            // suspendedListView
+            this.suspendedListView.Location = new System.Drawing.Point(8, 272);
+            this.suspendedListView.Size = new System.Drawing.Size(200, 134);
+            this.suspendedListView.View = System.Windows.Forms.View.List;
             // resultsListView
             this.resultsListView.Location = new System.Drawing.Point(212, 272);
             this.resultsListView.Size = new System.Drawing.Size(200, 134);
             this.resultsListView.View = System.Windows.Forms.View.List;
-            // dataListView
-            this.dataListView.Location = new System.Drawing.Point(416, 272);
-            this.dataListView.Size = new System.Drawing.Size(300, 100);
-            this.dataListView.View = System.Windows.Forms.View.Details;
-            this.dataListView.FullRowSelect = true;
-            this.dataListView.Columns.Add("", 276);
-            this.dataListView.CheckBoxes = true;
-            // proxyLabel
-            this.proxyLabel.Location = new System.Drawing.Point(1286, 384);
-            this.proxyLabel.Size = new System.Drawing.Size(250, 20);
+            // watchListView
+            this.watchListView.Location = new System.Drawing.Point(416, 272);
+            this.watchListView.Size = new System.Drawing.Size(300, 100);
+            this.watchListView.View = System.Windows.Forms.View.Details;
+            this.watchListView.FullRowSelect = true;
+            this.watchListView.Columns.Add("", 276);
+            this.watchListView.CheckBoxes = true;
+            // marqueeLabel
+            this.marqueeLabel.Location = new System.Drawing.Point(1286, 384);
+            this.marqueeLabel.Size = new System.Drawing.Size(250, 20);
             // filteredListView
             this.filteredListView.Location = new System.Drawing.Point(3, 3);
             this.filteredListView.Size = new System.Drawing.Size(100, 262);
             this.filteredListView.View = System.Windows.Forms.View.List;
-            // accountListView
-            this.accountListView.Location = new System.Drawing.Point(107, 3);
-            this.accountListView.Size = new System.Drawing.Size(120, 262);
-            this.accountListView.View = System.Windows.Forms.View.List;
-            this.accountListView.MultiSelect = false;
-            this.accountListView.Click += new System.EventHandler(this.DistributeByCategory);
+            // codeCountListView
+            this.codeCountListView.Location = new System.Drawing.Point(107, 3);
+            this.codeCountListView.Size = new System.Drawing.Size(120, 262);
+            this.codeCountListView.View = System.Windows.Forms.View.List;
+            this.codeCountListView.MultiSelect = false;
+            this.codeCountListView.Click += new System.EventHandler(this.DistributeByCategory);
             // detailListView
             this.detailListView.Location = new System.Drawing.Point(231, 3);
             this.detailListView.Size = new System.Drawing.Size(400, 262);
@@ -335,18 +335,18 @@ namespace load
             this.levelOneList.View = System.Windows.Forms.View.Details;
             this.levelOneList.FullRowSelect = true;
             this.levelOneList.Columns.Add("", 294);
-            // historyListView
-            this.historyListView.Location = new System.Drawing.Point(957, 3);
-            this.historyListView.Size = new System.Drawing.Size(318, 84);
-            this.historyListView.View = System.Windows.Forms.View.Details;
-            this.historyListView.FullRowSelect = true;
-            this.historyListView.Columns.Add("", 294);
-            // blacklistListView
-            this.blacklistListView.Location = new System.Drawing.Point(635, 91);
-            this.blacklistListView.Size = new System.Drawing.Size(318, 84);
-            this.blacklistListView.View = System.Windows.Forms.View.Details;
-            this.blacklistListView.FullRowSelect = true;
-            this.blacklistListView.Columns.Add("", 294);
+            // levelTwoList
+            this.levelTwoList.Location = new System.Drawing.Point(957, 3);
+            this.levelTwoList.Size = new System.Drawing.Size(318, 84);
+            this.levelTwoList.View = System.Windows.Forms.View.Details;
+            this.levelTwoList.FullRowSelect = true;
+            this.levelTwoList.Columns.Add("", 294);
+            // levelThreeList
+            this.levelThreeList.Location = new System.Drawing.Point(635, 91);
+            this.levelThreeList.Size = new System.Drawing.Size(318, 84);
+            this.levelThreeList.View = System.Windows.Forms.View.Details;
+            this.levelThreeList.FullRowSelect = true;
+            this.levelThreeList.Columns.Add("", 294);
             // levelFourList
             this.levelFourList.Location = new System.Drawing.Point(957, 91);
             this.levelFourList.Size = new System.Drawing.Size(318, 84);
@@ -404,80 +404,80 @@ namespace load
             this.ResultLabel43.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             // ordersPanel
             this.ordersPanel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.infoLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.signatureLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.secretLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.certificateLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.keyFileLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.localPathLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // remotePathLabel
-            this.remotePathLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.remotePathLabel.Text = StringResources.StringTable.GetString(5458);
-            this.proxyPassLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.secretKeyLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.timeLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.dayLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.monthLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // yearLabel
-            this.yearLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.yearLabel.Text = StringResources.StringTable.GetString(5458);
-            this.hourLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.minuteLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.secondLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.weekLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.quarterLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.sourceLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.destinationLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.proxyTypeLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.proxyPortLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.proxyUserLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // filterTypeLabel
-            this.filterTypeLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterTypeLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterValueLabel
-            this.filterValueLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterValueLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterOperatorLabel
-            this.filterOperatorLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterOperatorLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterOrderLabel
-            this.filterOrderLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterOrderLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterScopeLabel
-            this.filterScopeLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterScopeLabel.Text = StringResources.StringTable.GetString(5458);
-            this.filterGroupLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterFlagLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterTargetLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterModeLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterSummaryLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // filterWeightLabel
-            this.filterWeightLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterWeightLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterLimitLabel
-            this.filterLimitLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterLimitLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterPriorityLabel
-            this.filterPriorityLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterPriorityLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterNoteLabel
-            this.filterNoteLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterNoteLabel.Text = StringResources.StringTable.GetString(5458);
-            // filterHintLabel
-            this.filterHintLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterHintLabel.Text = StringResources.StringTable.GetString(5458);
-            this.filterDateLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterStatusLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterNameLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterResultLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterErrorLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.extensionLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.filterCountLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.apiKeyLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            // apiKeyTextBox
-            this.apiKeyTextBox.Size = new System.Drawing.Size(200, 24);
-            // passwordTextBox
-            this.passwordTextBox.Size = new System.Drawing.Size(200, 24);
+            this.field2And3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field4CopyLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field6Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field7Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // lowerBasePriceLabel
+            this.lowerBasePriceLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerBasePriceLabel.Text = StringResources.StringTable.GetString(5458);
+            this.field9Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field9CopyLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field10Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field11Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.field12Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // upperBasePriceLabel
+            this.upperBasePriceLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperBasePriceLabel.Text = StringResources.StringTable.GetString(5458);
+            this.upperPrice1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperPrice2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperPrice3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperPrice4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperPrice5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPrice1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPrice2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPrice3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPrice4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPrice5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // lowerVolume1Label
+            this.lowerVolume1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerVolume1Label.Text = StringResources.StringTable.GetString(5458);
+            // lowerVolume2Label
+            this.lowerVolume2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerVolume2Label.Text = StringResources.StringTable.GetString(5458);
+            // lowerVolume3Label
+            this.lowerVolume3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerVolume3Label.Text = StringResources.StringTable.GetString(5458);
+            // lowerVolume4Label
+            this.lowerVolume4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerVolume4Label.Text = StringResources.StringTable.GetString(5458);
+            // lowerVolume5Label
+            this.lowerVolume5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerVolume5Label.Text = StringResources.StringTable.GetString(5458);
+            this.lowerThird1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerThird2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerThird3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerThird4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerThird5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // upperVolume1Label
+            this.upperVolume1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperVolume1Label.Text = StringResources.StringTable.GetString(5458);
+            // upperVolume2Label
+            this.upperVolume2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperVolume2Label.Text = StringResources.StringTable.GetString(5458);
+            // upperVolume3Label
+            this.upperVolume3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperVolume3Label.Text = StringResources.StringTable.GetString(5458);
+            // upperVolume4Label
+            this.upperVolume4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperVolume4Label.Text = StringResources.StringTable.GetString(5458);
+            // upperVolume5Label
+            this.upperVolume5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperVolume5Label.Text = StringResources.StringTable.GetString(5458);
+            this.upperThird1Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperThird2Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperThird3Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperThird4Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperThird5Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.fields26To30Label.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.upperPartCountLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.lowerPartCountLabel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            // upperPartsTextBox
+            this.upperPartsTextBox.Size = new System.Drawing.Size(200, 24);
+            // lowerPartsTextBox
+            this.lowerPartsTextBox.Size = new System.Drawing.Size(200, 24);
             // chartBox
             this.chartBox.Location = new System.Drawing.Point(0, 0);
             this.chartBox.Size = new System.Drawing.Size(1276, 268);
@@ -581,62 +581,62 @@ namespace load
                 this.ResultLabel43,
             });
             this.ordersPanel.Controls.AddRange(new System.Windows.Forms.Control[] {
-                this.infoLabel,
-                this.signatureLabel,
-                this.secretLabel,
-                this.certificateLabel,
-                this.keyFileLabel,
-                this.localPathLabel,
-                this.remotePathLabel,
-                this.proxyPassLabel,
-                this.secretKeyLabel,
-                this.timeLabel,
-                this.dayLabel,
-                this.monthLabel,
-                this.yearLabel,
-                this.hourLabel,
-                this.minuteLabel,
-                this.secondLabel,
-                this.weekLabel,
-                this.quarterLabel,
-                this.sourceLabel,
-                this.destinationLabel,
-                this.proxyTypeLabel,
-                this.proxyPortLabel,
-                this.proxyUserLabel,
-                this.filterTypeLabel,
-                this.filterValueLabel,
-                this.filterOperatorLabel,
-                this.filterOrderLabel,
-                this.filterScopeLabel,
-                this.filterGroupLabel,
-                this.filterFlagLabel,
-                this.filterTargetLabel,
-                this.filterModeLabel,
-                this.filterSummaryLabel,
-                this.filterWeightLabel,
-                this.filterLimitLabel,
-                this.filterPriorityLabel,
-                this.filterNoteLabel,
-                this.filterHintLabel,
-                this.filterDateLabel,
-                this.filterStatusLabel,
-                this.filterNameLabel,
-                this.filterResultLabel,
-                this.filterErrorLabel,
-                this.extensionLabel,
-                this.filterCountLabel,
-                this.apiKeyLabel,
-                this.apiKeyTextBox,
-                this.passwordTextBox,
+                this.field2And3Label,
+                this.field4Label,
+                this.field4CopyLabel,
+                this.field5Label,
+                this.field6Label,
+                this.field7Label,
+                this.lowerBasePriceLabel,
+                this.field9Label,
+                this.field9CopyLabel,
+                this.field10Label,
+                this.field11Label,
+                this.field12Label,
+                this.upperBasePriceLabel,
+                this.upperPrice1Label,
+                this.upperPrice2Label,
+                this.upperPrice3Label,
+                this.upperPrice4Label,
+                this.upperPrice5Label,
+                this.lowerPrice1Label,
+                this.lowerPrice2Label,
+                this.lowerPrice3Label,
+                this.lowerPrice4Label,
+                this.lowerPrice5Label,
+                this.lowerVolume1Label,
+                this.lowerVolume2Label,
+                this.lowerVolume3Label,
+                this.lowerVolume4Label,
+                this.lowerVolume5Label,
+                this.lowerThird1Label,
+                this.lowerThird2Label,
+                this.lowerThird3Label,
+                this.lowerThird4Label,
+                this.lowerThird5Label,
+                this.upperVolume1Label,
+                this.upperVolume2Label,
+                this.upperVolume3Label,
+                this.upperVolume4Label,
+                this.upperVolume5Label,
+                this.upperThird1Label,
+                this.upperThird2Label,
+                this.upperThird3Label,
+                this.upperThird4Label,
+                this.upperThird5Label,
+                this.fields26To30Label,
+                this.upperPartCountLabel,
+                this.lowerPartCountLabel,
+                this.upperPartsTextBox,
+                this.lowerPartsTextBox,
             });
             this.alertsTabPage.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.filteredListView,
-                this.accountListView,
+                this.codeCountListView,
                 this.detailListView,
                 this.levelOneList,
-                this.historyListView,
-                this.blacklistListView,
+                this.levelTwoList,
+                this.levelThreeList,
                 this.levelFourList,
                 this.otherLevelList,
             });
@@ -662,16 +662,16 @@ namespace load
             this.ClientSize = new System.Drawing.Size(1300, 720);
             this.Controls.AddRange(new System.Windows.Forms.Control[] {
                 this.mainTabControl,
-                this.portTextBox,
+                this.codeTextBox,
                 this.submitButton,
                 this.intervalBox,
                 this.stopButton,
                 this.allCodesButton,
                 this.remoteItemsButton,
                 this.noticeButton,
-                this.button24,
-                this.label11,
-                this.addressTextBox,
+                this.budgetButton,
+                this.registerLabel,
+                this.folderTextBox,
                 this.DelayBox,
                 this.shanghaiFilterCheckBox,
                 this.shenzhenFilterCheckBox,
@@ -685,17 +685,17 @@ namespace load
                 this.KnownItemsList,
                 this.logBox,
                 this.MatchLogBox,
-                this.bannerPictureBox,
-                this.imageBoxTwo,
-                this.captchaPictureBox,
+                this.chartImageBox,
+                this.chartImageBoxTwo,
+                this.minuteChartImageBox,
                 this.StatusLabel,
                 this.lastRunLabel,
-                this.startTimeLabel,
-                this.elapsedLabel,
-                this.errorListView,
+                this.plotXLabel,
+                this.plotOffsetLabel,
+                this.suspendedListView,
                 this.resultsListView,
-                this.dataListView,
-                this.proxyLabel,
+                this.watchListView,
+                this.marqueeLabel,
             });
             this.Text = "Stock alerts";
             this.Load += new System.EventHandler(this.CheckTrialExpiry);
@@ -703,16 +703,16 @@ namespace load
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.TextBox portTextBox;
+        private System.Windows.Forms.TextBox codeTextBox;
         private System.Windows.Forms.Button submitButton;
         private System.Windows.Forms.TextBox intervalBox;
         private System.Windows.Forms.Button stopButton;
         private System.Windows.Forms.Button allCodesButton;
         private System.Windows.Forms.Button remoteItemsButton;
         private System.Windows.Forms.Button noticeButton;
-        private System.Windows.Forms.Button button24;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.TextBox addressTextBox;
+        private System.Windows.Forms.Button budgetButton;
+        private System.Windows.Forms.Label registerLabel;
+        private System.Windows.Forms.TextBox folderTextBox;
         private System.Windows.Forms.TextBox DelayBox;
         private System.Windows.Forms.CheckBox shanghaiFilterCheckBox;
         private System.Windows.Forms.CheckBox shenzhenFilterCheckBox;
@@ -726,23 +726,23 @@ namespace load
         private System.Windows.Forms.ListView KnownItemsList;
         private LogTextBox logBox;
         private LogTextBox MatchLogBox;
-        private System.Windows.Forms.PictureBox bannerPictureBox;
-        private System.Windows.Forms.PictureBox imageBoxTwo;
-        private System.Windows.Forms.PictureBox captchaPictureBox;
+        private System.Windows.Forms.PictureBox chartImageBox;
+        private System.Windows.Forms.PictureBox chartImageBoxTwo;
+        private System.Windows.Forms.PictureBox minuteChartImageBox;
         private System.Windows.Forms.Label StatusLabel;
         private System.Windows.Forms.Label lastRunLabel;
-        private System.Windows.Forms.Label startTimeLabel;
-        private System.Windows.Forms.Label elapsedLabel;
-        private System.Windows.Forms.ListView errorListView;
+        private System.Windows.Forms.Label plotXLabel;
+        private System.Windows.Forms.Label plotOffsetLabel;
+        private System.Windows.Forms.ListView suspendedListView;
         private System.Windows.Forms.ListView resultsListView;
-        private System.Windows.Forms.ListView dataListView;
-        private System.Windows.Forms.Label proxyLabel;
+        private System.Windows.Forms.ListView watchListView;
+        private System.Windows.Forms.Label marqueeLabel;
         private System.Windows.Forms.ListView filteredListView;
-        private System.Windows.Forms.ListView accountListView;
+        private System.Windows.Forms.ListView codeCountListView;
         private System.Windows.Forms.ListView detailListView;
         private System.Windows.Forms.ListView levelOneList;
-        private System.Windows.Forms.ListView historyListView;
-        private System.Windows.Forms.ListView blacklistListView;
+        private System.Windows.Forms.ListView levelTwoList;
+        private System.Windows.Forms.ListView levelThreeList;
         private System.Windows.Forms.ListView levelFourList;
         private System.Windows.Forms.ListView otherLevelList;
         private System.Windows.Forms.FlowLayoutPanel quotesPanel;
@@ -788,54 +788,54 @@ namespace load
         private System.Windows.Forms.Label ResultLabel42;
         private System.Windows.Forms.Label ResultLabel43;
         private System.Windows.Forms.FlowLayoutPanel ordersPanel;
-        private System.Windows.Forms.Label infoLabel;
-        private System.Windows.Forms.Label signatureLabel;
-        private System.Windows.Forms.Label secretLabel;
-        private System.Windows.Forms.Label certificateLabel;
-        private System.Windows.Forms.Label keyFileLabel;
-        private System.Windows.Forms.Label localPathLabel;
-        private System.Windows.Forms.Label remotePathLabel;
-        private System.Windows.Forms.Label proxyPassLabel;
-        private System.Windows.Forms.Label secretKeyLabel;
-        private System.Windows.Forms.Label timeLabel;
-        private System.Windows.Forms.Label dayLabel;
-        private System.Windows.Forms.Label monthLabel;
-        private System.Windows.Forms.Label yearLabel;
-        private System.Windows.Forms.Label hourLabel;
-        private System.Windows.Forms.Label minuteLabel;
-        private System.Windows.Forms.Label secondLabel;
-        private System.Windows.Forms.Label weekLabel;
-        private System.Windows.Forms.Label quarterLabel;
-        private System.Windows.Forms.Label sourceLabel;
-        private System.Windows.Forms.Label destinationLabel;
-        private System.Windows.Forms.Label proxyTypeLabel;
-        private System.Windows.Forms.Label proxyPortLabel;
-        private System.Windows.Forms.Label proxyUserLabel;
-        private System.Windows.Forms.Label filterTypeLabel;
-        private System.Windows.Forms.Label filterValueLabel;
-        private System.Windows.Forms.Label filterOperatorLabel;
-        private System.Windows.Forms.Label filterOrderLabel;
-        private System.Windows.Forms.Label filterScopeLabel;
-        private System.Windows.Forms.Label filterGroupLabel;
-        private System.Windows.Forms.Label filterFlagLabel;
-        private System.Windows.Forms.Label filterTargetLabel;
-        private System.Windows.Forms.Label filterModeLabel;
-        private System.Windows.Forms.Label filterSummaryLabel;
-        private System.Windows.Forms.Label filterWeightLabel;
-        private System.Windows.Forms.Label filterLimitLabel;
-        private System.Windows.Forms.Label filterPriorityLabel;
-        private System.Windows.Forms.Label filterNoteLabel;
-        private System.Windows.Forms.Label filterHintLabel;
-        private System.Windows.Forms.Label filterDateLabel;
-        private System.Windows.Forms.Label filterStatusLabel;
-        private System.Windows.Forms.Label filterNameLabel;
-        private System.Windows.Forms.Label filterResultLabel;
-        private System.Windows.Forms.Label filterErrorLabel;
-        private System.Windows.Forms.Label extensionLabel;
-        private System.Windows.Forms.Label filterCountLabel;
-        private System.Windows.Forms.Label apiKeyLabel;
-        private LogTextBox apiKeyTextBox;
-        private LogTextBox passwordTextBox;
+        private System.Windows.Forms.Label field2And3Label;
+        private System.Windows.Forms.Label field4Label;
+        private System.Windows.Forms.Label field4CopyLabel;
+        private System.Windows.Forms.Label field5Label;
+        private System.Windows.Forms.Label field6Label;
+        private System.Windows.Forms.Label field7Label;
+        private System.Windows.Forms.Label lowerBasePriceLabel;
+        private System.Windows.Forms.Label field9Label;
+        private System.Windows.Forms.Label field9CopyLabel;
+        private System.Windows.Forms.Label field10Label;
+        private System.Windows.Forms.Label field11Label;
+        private System.Windows.Forms.Label field12Label;
+        private System.Windows.Forms.Label upperBasePriceLabel;
+        private System.Windows.Forms.Label upperPrice1Label;
+        private System.Windows.Forms.Label upperPrice2Label;
+        private System.Windows.Forms.Label upperPrice3Label;
+        private System.Windows.Forms.Label upperPrice4Label;
+        private System.Windows.Forms.Label upperPrice5Label;
+        private System.Windows.Forms.Label lowerPrice1Label;
+        private System.Windows.Forms.Label lowerPrice2Label;
+        private System.Windows.Forms.Label lowerPrice3Label;
+        private System.Windows.Forms.Label lowerPrice4Label;
+        private System.Windows.Forms.Label lowerPrice5Label;
+        private System.Windows.Forms.Label lowerVolume1Label;
+        private System.Windows.Forms.Label lowerVolume2Label;
+        private System.Windows.Forms.Label lowerVolume3Label;
+        private System.Windows.Forms.Label lowerVolume4Label;
+        private System.Windows.Forms.Label lowerVolume5Label;
+        private System.Windows.Forms.Label lowerThird1Label;
+        private System.Windows.Forms.Label lowerThird2Label;
+        private System.Windows.Forms.Label lowerThird3Label;
+        private System.Windows.Forms.Label lowerThird4Label;
+        private System.Windows.Forms.Label lowerThird5Label;
+        private System.Windows.Forms.Label upperVolume1Label;
+        private System.Windows.Forms.Label upperVolume2Label;
+        private System.Windows.Forms.Label upperVolume3Label;
+        private System.Windows.Forms.Label upperVolume4Label;
+        private System.Windows.Forms.Label upperVolume5Label;
+        private System.Windows.Forms.Label upperThird1Label;
+        private System.Windows.Forms.Label upperThird2Label;
+        private System.Windows.Forms.Label upperThird3Label;
+        private System.Windows.Forms.Label upperThird4Label;
+        private System.Windows.Forms.Label upperThird5Label;
+        private System.Windows.Forms.Label fields26To30Label;
+        private System.Windows.Forms.Label upperPartCountLabel;
+        private System.Windows.Forms.Label lowerPartCountLabel;
+        private LogTextBox upperPartsTextBox;
+        private LogTextBox lowerPartsTextBox;
         private System.Windows.Forms.PictureBox chartBox;
         private System.Windows.Forms.ListView DetailList;
         private System.Windows.Forms.ListView ParsedList;

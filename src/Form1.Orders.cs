@@ -59,121 +59,121 @@ namespace load
 					string[] tt = AppStateStore.ResponseBody.Replace(StringTable.GetString(4056), "").Split(',');
 					if (tt[0] != null)
 					{
-						infoLabel.Text = tt[2].Replace(StringTable.GetString(4056), "").Substring(1, tt[2].Length - 2) + StringTable.GetString(5458) + tt[3].Replace(StringTable.GetString(4056), "").Substring(1, tt[3].Length - 2);
-						signatureLabel.Text = tt[4].Replace(StringTable.GetString(4056), "").Substring(1, tt[4].Length - 2);
-						secretLabel.Text = tt[4].Replace(StringTable.GetString(4056), "").Substring(1, tt[4].Length - 2);
-						certificateLabel.Text = tt[5].Replace(StringTable.GetString(4056), "").Substring(1, tt[5].Length - 2);
-						keyFileLabel.Text = tt[6].Replace(StringTable.GetString(4056), "").Substring(1, tt[6].Length - 2);
-						localPathLabel.Text = tt[7].Replace(StringTable.GetString(4056), "").Substring(1, tt[7].Length - 2);
-						remotePathLabel.Text = tt[8].Replace(StringTable.GetString(4056), "").Substring(1, tt[8].Length - 2);
-						proxyPassLabel.Text = tt[9].Replace(StringTable.GetString(4056), "").Substring(1, tt[9].Length - 2);
-						secretKeyLabel.Text = tt[9].Replace(StringTable.GetString(4056), "").Substring(1, tt[9].Length - 2);
-						timeLabel.Text = tt[10].Replace(StringTable.GetString(4056), "").Substring(1, tt[10].Length - 2);
-						dayLabel.Text = tt[11].Replace(StringTable.GetString(4056), "").Substring(1, tt[11].Length - 2);
-						// yearLabel still holds the previous poll's value here, because it is
+						field2And3Label.Text = tt[2].Replace(StringTable.GetString(4056), "").Substring(1, tt[2].Length - 2) + StringTable.GetString(5458) + tt[3].Replace(StringTable.GetString(4056), "").Substring(1, tt[3].Length - 2);
+						field4Label.Text = tt[4].Replace(StringTable.GetString(4056), "").Substring(1, tt[4].Length - 2);
+						field4CopyLabel.Text = tt[4].Replace(StringTable.GetString(4056), "").Substring(1, tt[4].Length - 2);
+						field5Label.Text = tt[5].Replace(StringTable.GetString(4056), "").Substring(1, tt[5].Length - 2);
+						field6Label.Text = tt[6].Replace(StringTable.GetString(4056), "").Substring(1, tt[6].Length - 2);
+						field7Label.Text = tt[7].Replace(StringTable.GetString(4056), "").Substring(1, tt[7].Length - 2);
+						lowerBasePriceLabel.Text = tt[8].Replace(StringTable.GetString(4056), "").Substring(1, tt[8].Length - 2);
+						field9Label.Text = tt[9].Replace(StringTable.GetString(4056), "").Substring(1, tt[9].Length - 2);
+						field9CopyLabel.Text = tt[9].Replace(StringTable.GetString(4056), "").Substring(1, tt[9].Length - 2);
+						field10Label.Text = tt[10].Replace(StringTable.GetString(4056), "").Substring(1, tt[10].Length - 2);
+						field11Label.Text = tt[11].Replace(StringTable.GetString(4056), "").Substring(1, tt[11].Length - 2);
+						// upperBasePriceLabel still holds the previous poll's value here, because it is
 						// refreshed further down. The ladder therefore steps up from last poll's
 						// figure, e.g. 10.00 gives 10.01, 10.02, 10.03, 10.04, 10.05.
-						if (yearLabel.Text != StringTable.GetString(5458))
+						if (upperBasePriceLabel.Text != StringTable.GetString(5458))
 						{
-							hourLabel.Text = Convert.ToDouble(yearLabel.Text) + 0.01 + "";
-							minuteLabel.Text = Convert.ToDouble(hourLabel.Text) + 0.01 + "";
-							secondLabel.Text = Convert.ToDouble(minuteLabel.Text) + 0.01 + "";
-							weekLabel.Text = Convert.ToDouble(secondLabel.Text) + 0.01 + "";
-							quarterLabel.Text = Convert.ToDouble(weekLabel.Text) + 0.01 + "";
+							upperPrice1Label.Text = Convert.ToDouble(upperBasePriceLabel.Text) + 0.01 + "";
+							upperPrice2Label.Text = Convert.ToDouble(upperPrice1Label.Text) + 0.01 + "";
+							upperPrice3Label.Text = Convert.ToDouble(upperPrice2Label.Text) + 0.01 + "";
+							upperPrice4Label.Text = Convert.ToDouble(upperPrice3Label.Text) + 0.01 + "";
+							upperPrice5Label.Text = Convert.ToDouble(upperPrice4Label.Text) + 0.01 + "";
 						}
 						// These five labels are only refilled further down, so the thirds use the
 						// previous poll's volumes. If any one is the placeholder text, all thirds
 						// and the upper price ladder are reset together.
-						if (filterWeightLabel.Text != StringTable.GetString(5458) && filterLimitLabel.Text != StringTable.GetString(5458) && filterPriorityLabel.Text != StringTable.GetString(5458) && filterNoteLabel.Text != StringTable.GetString(5458) && filterHintLabel.Text != StringTable.GetString(5458))
+						if (upperVolume1Label.Text != StringTable.GetString(5458) && upperVolume2Label.Text != StringTable.GetString(5458) && upperVolume3Label.Text != StringTable.GetString(5458) && upperVolume4Label.Text != StringTable.GetString(5458) && upperVolume5Label.Text != StringTable.GetString(5458))
 						{
 							// Integer division truncates, so 100 gives 33 and 2 gives 0.
-							filterDateLabel.Text = Convert.ToInt32(filterWeightLabel.Text) / 3 + "";
-							filterStatusLabel.Text = Convert.ToInt32(filterLimitLabel.Text) / 3 + "";
-							filterNameLabel.Text = Convert.ToInt32(filterPriorityLabel.Text) / 3 + "";
-							filterResultLabel.Text = Convert.ToInt32(filterNoteLabel.Text) / 3 + "";
-							filterErrorLabel.Text = Convert.ToInt32(filterHintLabel.Text) / 3 + "";
+							upperThird1Label.Text = Convert.ToInt32(upperVolume1Label.Text) / 3 + "";
+							upperThird2Label.Text = Convert.ToInt32(upperVolume2Label.Text) / 3 + "";
+							upperThird3Label.Text = Convert.ToInt32(upperVolume3Label.Text) / 3 + "";
+							upperThird4Label.Text = Convert.ToInt32(upperVolume4Label.Text) / 3 + "";
+							upperThird5Label.Text = Convert.ToInt32(upperVolume5Label.Text) / 3 + "";
 						}
 						else
 						{
-							filterResultLabel.Text = StringTable.GetString(5458);
-							filterStatusLabel.Text = StringTable.GetString(5458);
-							filterNameLabel.Text = StringTable.GetString(5458);
-							filterDateLabel.Text = StringTable.GetString(5458);
-							filterErrorLabel.Text = StringTable.GetString(5458);
-							hourLabel.Text = StringTable.GetString(5458);
-							minuteLabel.Text = StringTable.GetString(5458);
-							secondLabel.Text = StringTable.GetString(5458);
-							weekLabel.Text = StringTable.GetString(5458);
-							quarterLabel.Text = StringTable.GetString(5458);
+							upperThird4Label.Text = StringTable.GetString(5458);
+							upperThird2Label.Text = StringTable.GetString(5458);
+							upperThird3Label.Text = StringTable.GetString(5458);
+							upperThird1Label.Text = StringTable.GetString(5458);
+							upperThird5Label.Text = StringTable.GetString(5458);
+							upperPrice1Label.Text = StringTable.GetString(5458);
+							upperPrice2Label.Text = StringTable.GetString(5458);
+							upperPrice3Label.Text = StringTable.GetString(5458);
+							upperPrice4Label.Text = StringTable.GetString(5458);
+							upperPrice5Label.Text = StringTable.GetString(5458);
 						}
 
-						monthLabel.Text = tt[12].Replace(StringTable.GetString(4056), "").Substring(1, tt[12].Length - 2);
-						yearLabel.Text = tt[13].Replace(StringTable.GetString(4056), "").Substring(1, tt[13].Length - 2);
+						field12Label.Text = tt[12].Replace(StringTable.GetString(4056), "").Substring(1, tt[12].Length - 2);
+						upperBasePriceLabel.Text = tt[13].Replace(StringTable.GetString(4056), "").Substring(1, tt[13].Length - 2);
 						// This works the same way as the upper ladder, stepping down by 0.01 from
-						// the remotePathLabel value. For example, 10.00 gives 9.99 down to 9.95.
-						if (remotePathLabel.Text != StringTable.GetString(5458))
+						// the lowerBasePriceLabel value. For example, 10.00 gives 9.99 down to 9.95.
+						if (lowerBasePriceLabel.Text != StringTable.GetString(5458))
 						{
-							sourceLabel.Text = Convert.ToDouble(remotePathLabel.Text) - 0.01 + "";
-							destinationLabel.Text = Convert.ToDouble(sourceLabel.Text) - 0.01 + "";
-							proxyTypeLabel.Text = Convert.ToDouble(destinationLabel.Text) - 0.01 + "";
-							proxyPortLabel.Text = Convert.ToDouble(proxyTypeLabel.Text) - 0.01 + "";
-							proxyUserLabel.Text = Convert.ToDouble(proxyPortLabel.Text) - 0.01 + "";
+							lowerPrice1Label.Text = Convert.ToDouble(lowerBasePriceLabel.Text) - 0.01 + "";
+							lowerPrice2Label.Text = Convert.ToDouble(lowerPrice1Label.Text) - 0.01 + "";
+							lowerPrice3Label.Text = Convert.ToDouble(lowerPrice2Label.Text) - 0.01 + "";
+							lowerPrice4Label.Text = Convert.ToDouble(lowerPrice3Label.Text) - 0.01 + "";
+							lowerPrice5Label.Text = Convert.ToDouble(lowerPrice4Label.Text) - 0.01 + "";
 						}
-						if (filterTypeLabel.Text != StringTable.GetString(5458) && filterValueLabel.Text != StringTable.GetString(5458) && filterOperatorLabel.Text != StringTable.GetString(5458) && filterOrderLabel.Text != StringTable.GetString(5458) && filterScopeLabel.Text != StringTable.GetString(5458))
+						if (lowerVolume1Label.Text != StringTable.GetString(5458) && lowerVolume2Label.Text != StringTable.GetString(5458) && lowerVolume3Label.Text != StringTable.GetString(5458) && lowerVolume4Label.Text != StringTable.GetString(5458) && lowerVolume5Label.Text != StringTable.GetString(5458))
 						{
-							filterGroupLabel.Text = Convert.ToInt32(filterTypeLabel.Text) / 3 + "";
-							filterFlagLabel.Text = Convert.ToInt32(filterValueLabel.Text) / 3 + "";
-							filterTargetLabel.Text = Convert.ToInt32(filterOperatorLabel.Text) / 3 + "";
-							filterModeLabel.Text = Convert.ToInt32(filterOrderLabel.Text) / 3 + "";
-							filterSummaryLabel.Text = Convert.ToInt32(filterScopeLabel.Text) / 3 + "";
+							lowerThird1Label.Text = Convert.ToInt32(lowerVolume1Label.Text) / 3 + "";
+							lowerThird2Label.Text = Convert.ToInt32(lowerVolume2Label.Text) / 3 + "";
+							lowerThird3Label.Text = Convert.ToInt32(lowerVolume3Label.Text) / 3 + "";
+							lowerThird4Label.Text = Convert.ToInt32(lowerVolume4Label.Text) / 3 + "";
+							lowerThird5Label.Text = Convert.ToInt32(lowerVolume5Label.Text) / 3 + "";
 						}
 						else
 						{
-							filterModeLabel.Text = StringTable.GetString(5458);
-							filterFlagLabel.Text = StringTable.GetString(5458);
-							filterTargetLabel.Text = StringTable.GetString(5458);
-							filterGroupLabel.Text = StringTable.GetString(5458);
-							filterSummaryLabel.Text = StringTable.GetString(5458);
-							sourceLabel.Text = StringTable.GetString(5458);
-							destinationLabel.Text = StringTable.GetString(5458);
-							proxyTypeLabel.Text = StringTable.GetString(5458);
-							proxyPortLabel.Text = StringTable.GetString(5458);
-							proxyUserLabel.Text = StringTable.GetString(5458);
+							lowerThird4Label.Text = StringTable.GetString(5458);
+							lowerThird2Label.Text = StringTable.GetString(5458);
+							lowerThird3Label.Text = StringTable.GetString(5458);
+							lowerThird1Label.Text = StringTable.GetString(5458);
+							lowerThird5Label.Text = StringTable.GetString(5458);
+							lowerPrice1Label.Text = StringTable.GetString(5458);
+							lowerPrice2Label.Text = StringTable.GetString(5458);
+							lowerPrice3Label.Text = StringTable.GetString(5458);
+							lowerPrice4Label.Text = StringTable.GetString(5458);
+							lowerPrice5Label.Text = StringTable.GetString(5458);
 						}
-						filterTypeLabel.Text = tt[14].Replace(StringTable.GetString(4056), "").Substring(1, tt[14].Length - 2);
-						filterValueLabel.Text = tt[15].Replace(StringTable.GetString(4056), "").Substring(1, tt[15].Length - 2);
-						filterOperatorLabel.Text = tt[16].Replace(StringTable.GetString(4056), "").Substring(1, tt[16].Length - 2);
-						filterOrderLabel.Text = tt[17].Replace(StringTable.GetString(4056), "").Substring(1, tt[17].Length - 2);
-						filterScopeLabel.Text = tt[18].Replace(StringTable.GetString(4056), "").Substring(1, tt[18].Length - 2);
-						filterWeightLabel.Text = tt[19].Replace(StringTable.GetString(4056), "").Substring(1, tt[19].Length - 2);
-						filterLimitLabel.Text = tt[20].Replace(StringTable.GetString(4056), "").Substring(1, tt[20].Length - 2);
-						filterPriorityLabel.Text = tt[21].Replace(StringTable.GetString(4056), "").Substring(1, tt[21].Length - 2);
-						filterNoteLabel.Text = tt[22].Replace(StringTable.GetString(4056), "").Substring(1, tt[22].Length - 2);
-						filterHintLabel.Text = tt[23].Replace(StringTable.GetString(4056), "").Substring(1, tt[23].Length - 2);
-						extensionLabel.Text = tt[26].Replace(StringTable.GetString(4056), "").Substring(1, tt[26].Length - 2) + StringTable.GetString(122) + tt[30].Replace(StringTable.GetString(4056), "").Substring(1, tt[30].Length - 2) + StringTable.GetString(122) + tt[28].Replace(StringTable.GetString(4056), "").Substring(1, tt[28].Length - 2);
+						lowerVolume1Label.Text = tt[14].Replace(StringTable.GetString(4056), "").Substring(1, tt[14].Length - 2);
+						lowerVolume2Label.Text = tt[15].Replace(StringTable.GetString(4056), "").Substring(1, tt[15].Length - 2);
+						lowerVolume3Label.Text = tt[16].Replace(StringTable.GetString(4056), "").Substring(1, tt[16].Length - 2);
+						lowerVolume4Label.Text = tt[17].Replace(StringTable.GetString(4056), "").Substring(1, tt[17].Length - 2);
+						lowerVolume5Label.Text = tt[18].Replace(StringTable.GetString(4056), "").Substring(1, tt[18].Length - 2);
+						upperVolume1Label.Text = tt[19].Replace(StringTable.GetString(4056), "").Substring(1, tt[19].Length - 2);
+						upperVolume2Label.Text = tt[20].Replace(StringTable.GetString(4056), "").Substring(1, tt[20].Length - 2);
+						upperVolume3Label.Text = tt[21].Replace(StringTable.GetString(4056), "").Substring(1, tt[21].Length - 2);
+						upperVolume4Label.Text = tt[22].Replace(StringTable.GetString(4056), "").Substring(1, tt[22].Length - 2);
+						upperVolume5Label.Text = tt[23].Replace(StringTable.GetString(4056), "").Substring(1, tt[23].Length - 2);
+						fields26To30Label.Text = tt[26].Replace(StringTable.GetString(4056), "").Substring(1, tt[26].Length - 2) + StringTable.GetString(122) + tt[30].Replace(StringTable.GetString(4056), "").Substring(1, tt[30].Length - 2) + StringTable.GetString(122) + tt[28].Replace(StringTable.GetString(4056), "").Substring(1, tt[28].Length - 2);
 						// The split is only redone when the volume differs from the last one
 						// split. RefererUrl keeps that last value so an unchanged figure keeps its
 						// parts.
-						if (AppStateStore.RefererUrl != filterWeightLabel.Text && filterWeightLabel.Text != StringTable.GetString(5458))
+						if (AppStateStore.RefererUrl != upperVolume1Label.Text && upperVolume1Label.Text != StringTable.GetString(5458))
 						{
-							apiKeyTextBox.Text = "";
+							upperPartsTextBox.Text = "";
 							Random rr = new Random();
 							int sj = 1;
-							if (Convert.ToInt32(filterWeightLabel.Text) != 1 && filterWeightLabel.Text != StringTable.GetString(5458))
+							if (Convert.ToInt32(upperVolume1Label.Text) != 1 && upperVolume1Label.Text != StringTable.GetString(5458))
 							{
 								// The upper bound of Random.Next is exclusive, so a volume of 10
 								// yields 1 to 4 parts. When the bound is 1 or less, for volumes 0
 								// to 3, the count is always 1.
-								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(filterWeightLabel.Text) / 2));
+								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(upperVolume1Label.Text) / 2));
 							}
 							else
 							{
-								sj = rr.Next(1, Convert.ToInt32(filterWeightLabel.Text));
+								sj = rr.Next(1, Convert.ToInt32(upperVolume1Label.Text));
 							}
-							filterCountLabel.Text = sj.ToString();
-							AppStateStore.RefererUrl = filterWeightLabel.Text;
-							int dj = Convert.ToInt32(filterCountLabel.Text);
-							int size = Convert.ToInt32(filterWeightLabel.Text);
+							upperPartCountLabel.Text = sj.ToString();
+							AppStateStore.RefererUrl = upperVolume1Label.Text;
+							int dj = Convert.ToInt32(upperPartCountLabel.Text);
+							int size = Convert.ToInt32(upperVolume1Label.Text);
 							// dj-1 random cut points in 1..size-1 are sorted, and the gaps between
 							// them become the parts. The parts then always sum to size. For
 							// example, size 10 with cuts 3 and 7 gives 3, 4, 3. Equal cuts produce
@@ -194,46 +194,46 @@ namespace load
 								// written as is.
 								if (dj == 1)
 								{
-									apiKeyTextBox.AppendText(filterWeightLabel.Text + StringTable.GetString(122));
+									upperPartsTextBox.AppendText(upperVolume1Label.Text + StringTable.GetString(122));
 									break;
 								}
 								else if (i == 0)
 								{
 									a[i] = ttt[i];
-									apiKeyTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									upperPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 								else if (i == dj - 1)
 								{
 									// The last part runs from the highest cut up to size.
 									a[i] = size - ttt[i - 1];
-									apiKeyTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									upperPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 								else
 								{
 									a[i] = ttt[i] - ttt[i - 1];
-									apiKeyTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									upperPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 							}
 						}
-						// This repeats the split above for the filterType volume, keeping its own
+						// This repeats the split above for the lowerVolume1Label volume, keeping its own
 						// last value in LastFilterType.
-						if (AppStateStore.LastFilterType != filterTypeLabel.Text && filterTypeLabel.Text != StringTable.GetString(5458))
+						if (AppStateStore.LastFilterType != lowerVolume1Label.Text && lowerVolume1Label.Text != StringTable.GetString(5458))
 						{
-							passwordTextBox.Text = "";
+							lowerPartsTextBox.Text = "";
 							Random rr = new Random();
 							int sj = 1;
-							if (Convert.ToInt32(filterTypeLabel.Text) != 1)
+							if (Convert.ToInt32(lowerVolume1Label.Text) != 1)
 							{
-								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(filterTypeLabel.Text) / 2));
+								sj = rr.Next(1, Math.Max(1, Convert.ToInt32(lowerVolume1Label.Text) / 2));
 							}
 							else
 							{
-								sj = rr.Next(1, Convert.ToInt32(filterTypeLabel.Text));
+								sj = rr.Next(1, Convert.ToInt32(lowerVolume1Label.Text));
 							}
-							apiKeyLabel.Text = sj.ToString();
-							AppStateStore.LastFilterType = filterTypeLabel.Text;
-							int dj = Convert.ToInt32(apiKeyLabel.Text);
-							int size = Convert.ToInt32(filterTypeLabel.Text);
+							lowerPartCountLabel.Text = sj.ToString();
+							AppStateStore.LastFilterType = lowerVolume1Label.Text;
+							int dj = Convert.ToInt32(lowerPartCountLabel.Text);
+							int size = Convert.ToInt32(lowerVolume1Label.Text);
 							int[] ttt = new int[dj - 1];
 							Random rnd = new Random(DateTime.Now.Millisecond);
 							for (int j = 0; j < dj - 1; j++)
@@ -246,23 +246,23 @@ namespace load
 							{
 								if (dj == 1)
 								{
-									passwordTextBox.AppendText(filterTypeLabel.Text + StringTable.GetString(122));
+									lowerPartsTextBox.AppendText(lowerVolume1Label.Text + StringTable.GetString(122));
 									break;
 								}
 								else if (i == 0)
 								{
 									a[i] = ttt[i];
-									passwordTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									lowerPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 								else if (i == dj - 1)
 								{
 									a[i] = size - ttt[i - 1];
-									passwordTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									lowerPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 								else
 								{
 									a[i] = ttt[i] - ttt[i - 1];
-									passwordTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
+									lowerPartsTextBox.AppendText(a[i].ToString() + StringTable.GetString(122));
 								}
 							}
 						}
@@ -281,9 +281,9 @@ namespace load
         /// </summary> 
         private void OnSubmitClick(object sender, EventArgs e)
         {
-            if (portTextBox.Text != "")
+            if (codeTextBox.Text != "")
             {
-                AppStateStore.PrimaryHost = portTextBox.Text.Trim();
+                AppStateStore.PrimaryHost = codeTextBox.Text.Trim();
                 logBox.AppendText(StringTable.GetString(5516) + System.DateTime.Now);
             }
             else
@@ -298,7 +298,7 @@ namespace load
         {
             if (e.KeyCode == Keys.Enter)
             {
-                AppStateStore.PrimaryHost = portTextBox.Text;
+                AppStateStore.PrimaryHost = codeTextBox.Text;
                 logBox.AppendText(StringTable.GetString(5516) + System.DateTime.Now);
             }
         }
@@ -392,13 +392,13 @@ namespace load
         /// </summary>
         private void OnScrollTimerTick(object sender, EventArgs e)
         {
-            proxyLabel.Text = StringTable.GetString(5656) + DateTime.Now;
+            marqueeLabel.Text = StringTable.GetString(5656) + DateTime.Now;
             // The banner moves 30 px left per tick and jumps back to 1286 once it passes 618,
             // which gives the marquee loop.
-            proxyLabel.Left = proxyLabel.Left - 30;
-            if (proxyLabel.Left < 618)
+            marqueeLabel.Left = marqueeLabel.Left - 30;
+            if (marqueeLabel.Left < 618)
             {
-                proxyLabel.Left = 1286;
+                marqueeLabel.Left = 1286;
             }
             lastRunLabel.Text = DateTime.Now.ToString();
         }
@@ -409,15 +409,15 @@ namespace load
         {
             // The row text is the code, a separator and the name. This same text is what gets
             // saved to the file.
-            dataListView.Items.Add(str11 + StringTable.GetString(5458) + str22);
-            dataListView.EnsureVisible(dataListView.Items.Count - 1);
-            dataListView.Items[dataListView.Items.Count - 1].Checked = true;
+            watchListView.Items.Add(str11 + StringTable.GetString(5458) + str22);
+            watchListView.EnsureVisible(watchListView.Items.Count - 1);
+            watchListView.Items[watchListView.Items.Count - 1].Checked = true;
             // FileMode.Append creates the file if it is absent, and otherwise adds a line at the
             // end so earlier entries are kept.
-            FileStream fs1 = new FileStream(addressTextBox.Text + StringTable.GetString(5696), FileMode.Append);
+            FileStream fs1 = new FileStream(folderTextBox.Text + StringTable.GetString(5696), FileMode.Append);
             //写入文本文件
             StreamWriter sw = new StreamWriter(fs1);
-            sw.WriteLine(dataListView.Items[dataListView.Items.Count - 1].Text);
+            sw.WriteLine(watchListView.Items[watchListView.Items.Count - 1].Text);
             // The writer is disposed before the stream so its buffer is flushed to the file first.
             sw.Dispose();
             sw.Close();

@@ -110,22 +110,22 @@ namespace load
     }
 
     /// <summary>
-    /// Splits the alerts in detailListView for the selected account's code into five lists by the
-    /// same column-18 prefix. This uses a different grouping from AddFrequentCodes: 002 and 003 go to history,
-    /// 300, 600 and 601 go to blacklist, 603 to level four, and anything else to other.
+    /// Splits the alerts in detailListView for the selected code into five lists by the same
+    /// column-18 prefix. This uses a different grouping from AddFrequentCodes: 002 and 003 go to
+    /// level two, 300, 600 and 601 go to level three, 603 to level four, and anything else to other.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void DistributeByCategory(object sender, EventArgs e)
     {
       this.levelOneList.Items.Clear();
-      this.historyListView.Items.Clear();
-      this.blacklistListView.Items.Clear();
+      this.levelTwoList.Items.Clear();
+      this.levelThreeList.Items.Clear();
       this.levelFourList.Items.Clear();
       this.otherLevelList.Items.Clear();
       // Needs a selected item whose text contains "..". With no selection, SelectedItems[0]
       // throws. Without "..", IndexOf returns -1 and Substring throws.
-      int num = this.accountListView.SelectedItems[0].Text.IndexOf("..");
-      string b = this.accountListView.SelectedItems[0].Text.Substring(0, num).Trim();
+      int num = this.codeCountListView.SelectedItems[0].Text.IndexOf("..");
+      string b = this.codeCountListView.SelectedItems[0].Text.Substring(0, num).Trim();
       for (int i = 0; i < this.detailListView.Items.Count; i++)
       {
         string text = this.detailListView.Items[i].Text.Substring(6, 6).Trim();
@@ -146,19 +146,19 @@ namespace load
                 this.levelOneList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "002":
-                this.historyListView.Items.Add(this.detailListView.Items[i].Text);
+                this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "003":
-                this.historyListView.Items.Add(this.detailListView.Items[i].Text);
+                this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "300":
-                this.blacklistListView.Items.Add(this.detailListView.Items[i].Text);
+                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "600":
-                this.blacklistListView.Items.Add(this.detailListView.Items[i].Text);
+                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "601":
-                this.blacklistListView.Items.Add(this.detailListView.Items[i].Text);
+                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
                 break;
               case "603":
                 this.levelFourList.Items.Add(this.detailListView.Items[i].Text);
@@ -199,7 +199,7 @@ namespace load
         {
           // The file name uses only the day of the month, e.g. "...15.txt". The 15th of every
           // month appends to the same file.
-          FileStream fileStream = new FileStream(this.addressTextBox.Text + DateTime.Now.Day.ToString() + ".txt", FileMode.Append);
+          FileStream fileStream = new FileStream(this.folderTextBox.Text + DateTime.Now.Day.ToString() + ".txt", FileMode.Append);
           StreamWriter streamWriter = new StreamWriter(fileStream);
           // The last-seen text is updated before filtering, so an item the filter skips is still
           // treated as handled and is not retried.
@@ -285,7 +285,7 @@ namespace load
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void Button24_Click_1(object sender, EventArgs e)
+    private void OnBudgetClick(object sender, EventArgs e)
     {
       MessageBox.Show(this.returnword("budget_group"));
     }
@@ -317,7 +317,7 @@ namespace load
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void label11_Click(object sender, EventArgs e)
+    private void OnRegisterLabelClick(object sender, EventArgs e)
     {
       FormRegister formRegister = new FormRegister();
       formRegister.ShowDialog();
@@ -327,7 +327,7 @@ namespace load
     private void LoadRemoteItems(object sender, EventArgs e)
     {
       // Fetches the list only while it is empty, so later clicks keep the first result.
-      bool flag = this.errorListView.Items.Count > 0;
+      bool flag = this.suspendedListView.Items.Count > 0;
       if (!flag)
       {
         string text = this.returntext("http://query.sse.com.cn/infodisplay/queryLatestMarketProductsStatus.do?isIPO=false&isPrefer=false&isUnderlying=false&isWarrant=false&isGDR=false&isPerpetualBond=false&isFund=false&isAfterHours=false", Encoding.GetEncoding("utf-8"));
@@ -354,7 +354,7 @@ namespace load
             text3 = text.Substring(num2 + "<suspensionDesc>".Length, 5).Trim();
           }
           num2 += "<suspensionDesc>".Length;
-          this.errorListView.Items.Add(text2 + text3);
+          this.suspendedListView.Items.Add(text2 + text3);
         }
       }
     }
@@ -422,8 +422,8 @@ namespace load
                             ".gif?random=",
                             this.GetRandomString(16)
             });
-            this.bannerPictureBox.Image = this.dataProvider.DownloadImage(url);
-            this.imageBoxTwo.Image = this.dataProvider.DownloadImage(url2);
+            this.chartImageBox.Image = this.dataProvider.DownloadImage(url);
+            this.chartImageBoxTwo.Image = this.dataProvider.DownloadImage(url2);
             // The pause sits inside the try, so it is skipped when a download throws.
             Thread.Sleep(1000);
           }
@@ -470,7 +470,7 @@ namespace load
                             ".gif?token=",
                             AppStateStore.ApiEndpoint
             });
-            this.captchaPictureBox.Image = this.dataProvider.DownloadImage(url);
+            this.minuteChartImageBox.Image = this.dataProvider.DownloadImage(url);
             Thread.Sleep(1000);
           }
           catch (Exception)

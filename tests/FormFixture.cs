@@ -10,7 +10,7 @@ namespace load.Tests
     /// <summary>
     /// One window for the tests, started as the program starts it (Program.Main) in a folder of its
     /// own that holds the sample alerts.txt. The chart timer is stopped, so the tests drive
-    /// LoadChatData themselves; the other timers run as they do for a user.
+    /// LoadChartData themselves; the other timers run as they do for a user.
     /// </summary>
     public sealed class FormFixture : IDisposable
     {

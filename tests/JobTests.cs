@@ -43,7 +43,7 @@ namespace load.Tests
         {
             f.Ui(() =>
             {
-                TextBox port = f.Get<TextBox>("portTextBox");
+                TextBox port = f.Get<TextBox>("codeTextBox");
                 port.Text = "601318";
                 FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal("601318", AppStateStore.PrimaryHost);
@@ -151,24 +151,24 @@ namespace load.Tests
             {
                 f.Call("threadloaddata");
                 f.Get<Button>("allCodesButton").PerformClick();
-                ListView accounts = f.Get<ListView>("accountListView");
-                Assert.Contains("600519..5", Texts(accounts));
+                ListView codeCounts = f.Get<ListView>("codeCountListView");
+                Assert.Contains("600519..5", Texts(codeCounts));
                 var expected = new Dictionary<string, string>
                 {
-                    { "000001", "levelOneList" }, { "002415", "historyListView" }, { "600519", "blacklistListView" },
+                    { "000001", "levelOneList" }, { "002415", "levelTwoList" }, { "600519", "levelThreeList" },
                     { "603288", "levelFourList" }, { "688981", "otherLevelList" },
                 };
-                string[] lists = { "levelOneList", "historyListView", "blacklistListView", "levelFourList", "otherLevelList" };
+                string[] lists = { "levelOneList", "levelTwoList", "levelThreeList", "levelFourList", "otherLevelList" };
                 foreach (var pair in expected)
                 {
-                    ListViewItem account = accounts.Items.Cast<ListViewItem>().First(item => item.Text.StartsWith(pair.Key + ".."));
-                    accounts.SelectedItems.Clear();
-                    account.Selected = true;
-                    FormFixture.Raise(accounts, "OnClick", EventArgs.Empty);
+                    ListViewItem codeCount = codeCounts.Items.Cast<ListViewItem>().First(item => item.Text.StartsWith(pair.Key + ".."));
+                    codeCounts.SelectedItems.Clear();
+                    codeCount.Selected = true;
+                    FormFixture.Raise(codeCounts, "OnClick", EventArgs.Empty);
                     foreach (string list in lists)
                     {
                         string[] lines = Texts(f.Get<ListView>(list));
-                        Assert.Equal(list == pair.Value ? int.Parse(account.Text.Substring(8)) : 0, lines.Length);
+                        Assert.Equal(list == pair.Value ? int.Parse(codeCount.Text.Substring(8)) : 0, lines.Length);
                         Assert.All(lines, line => Assert.Equal(pair.Key, line.Substring(6, 6)));
                     }
                 }
@@ -187,12 +187,12 @@ namespace load.Tests
                 // The chart timer's tick plots the queued signals before it returns.
                 FormFixture.Raise(f.Get<System.Windows.Forms.Timer>("chartTimer"), "OnTick", EventArgs.Empty);
                 Assert.Equal(offset - 0.6f, f.Get<float>("accumulatedOffset"), 3);
-                Assert.Equal(Convert.ToString(f.Get<float>("accumulatedOffset") * -1f), f.Get<Label>("elapsedLabel").Text);
+                Assert.Equal(Convert.ToString(f.Get<float>("accumulatedOffset") * -1f), f.Get<Label>("plotOffsetLabel").Text);
                 Assert.Empty(pending);
 
                 offset = f.Get<float>("accumulatedOffset");
                 float x = f.Get<PointF>("cursorPosition").X;
-                f.Form.LoadChatData();
+                f.Form.LoadChartData();
                 Assert.Equal(offset, f.Get<float>("accumulatedOffset"));
                 Assert.Equal(x + 0.04f, f.Get<PointF>("cursorPosition").X, 3);
             });
@@ -203,7 +203,7 @@ namespace load.Tests
         {
             f.Ui(() =>
             {
-                ListView watch = f.Get<ListView>("dataListView");
+                ListView watch = f.Get<ListView>("watchListView");
                 f.Form.AddStock("600519", "贵州茅台");
                 Assert.True(watch.Items[watch.Items.Count - 1].Checked);
                 Assert.Equal(watch.Items[watch.Items.Count - 1].Text, File.ReadAllLines(Path.Combine(f.Folder, StringResources.StringTable.GetString(5696))).Last());
@@ -224,7 +224,7 @@ namespace load.Tests
                 tabs.SelectedIndex = 0;
                 Assert.Equal(new[] { 414, 301, 268 }, new[] { tabs.Top, tabs.Height, chart.Height });
 
-                Label marquee = f.Get<Label>("proxyLabel");
+                Label marquee = f.Get<Label>("marqueeLabel");
                 System.Windows.Forms.Timer scroll = f.Get<System.Windows.Forms.Timer>("scrollTimer");
                 marquee.Left = 650;
                 FormFixture.Raise(scroll, "OnTick", EventArgs.Empty);

@@ -52,7 +52,7 @@ namespace load.Tests
             string[] products = File.ReadAllLines(Path.Combine(bin, "products.txt")).Take(30).ToArray();
             f.Ui(() =>
             {
-                ListView list = f.Get<ListView>("errorListView");
+                ListView list = f.Get<ListView>("suspendedListView");
                 list.Items.Clear();
                 f.Get<Button>("remoteItemsButton").PerformClick();
                 Assert.Equal(30, list.Items.Count);
@@ -71,7 +71,7 @@ namespace load.Tests
             server = Start(few);
             f.Ui(() =>
             {
-                ListView list = f.Get<ListView>("errorListView");
+                ListView list = f.Get<ListView>("suspendedListView");
                 list.Items.Clear();
                 f.Get<Button>("remoteItemsButton").PerformClick();
                 Assert.Equal(3, list.Items.Count);
@@ -81,25 +81,25 @@ namespace load.Tests
         [Fact]
         public void ChartsBoxLoadsTheImagesOfTheCodeSet()
         {
-            PictureBox banner = null;
+            PictureBox chartImage = null;
             CheckBox charts = null;
             f.Ui(() =>
             {
-                TextBox port = f.Get<TextBox>("portTextBox");
+                TextBox port = f.Get<TextBox>("codeTextBox");
                 port.Text = "600519";
                 FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                banner = f.Get<PictureBox>("bannerPictureBox");
-                banner.Image = null;
+                chartImage = f.Get<PictureBox>("chartImageBox");
+                chartImage.Image = null;
                 charts = f.Get<CheckBox>("codeImageCheckBox");
                 charts.Checked = true;
             });
-            for (int i = 0; i < 100 && banner.Image == null; i++)
+            for (int i = 0; i < 100 && chartImage.Image == null; i++)
             {
                 Thread.Sleep(100);
             }
             f.Ui(() => charts.Checked = false);
-            Assert.NotNull(banner.Image);
-            Assert.Equal(new Size(200, 120), banner.Image.Size);
+            Assert.NotNull(chartImage.Image);
+            Assert.Equal(new Size(200, 120), chartImage.Image.Size);
         }
     }
 }
