@@ -6,22 +6,22 @@ namespace AppState
     /// </summary>
     public static class AppStateStore
     {
-        public static volatile bool IsConnected;
-        public static volatile bool IsEnabled;
-        public static volatile bool IsAutoRefresh;
-        public static volatile bool IsActive;
-        public static volatile bool IsPaused;
+        public static volatile bool CodeImagesOn;
+        public static volatile bool SingleImageOn;
+        public static volatile bool StatusPollOn;
+        public static volatile bool DetailListOn;
+        public static volatile bool LabelPollOn;
 
-        public static string PrimaryHost;
+        public static string StockCode;
         public static string ApiEndpoint;
         public static string CurrentUrl;
         public static string PendingCode = "";
-        public static string OrderId;
-        public static string RefererUrl;
-        public static string LastFilterType;
-        public static string LastResult;
-        public static string ResponseBody;
+        public static string LastStockName;
+        public static string LastSplitUpperVolume;
+        public static string LastSplitLowerVolume;
+        public static string StatusReply;
+        public static string LabelPollReply;
 
-        public static int RetryCount;
+        public static int MarketFlag;
     }
 }

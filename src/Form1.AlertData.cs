@@ -48,11 +48,11 @@ namespace load
         /// </summary>
         private void OnLoopCheckedChanged(object sender, EventArgs e)
         {
-            AppStateStore.IsConnected = codeImageCheckBox.Checked;
-            AppStateStore.IsEnabled = singleImageCheckBox.Checked;
-            AppStateStore.IsAutoRefresh = statusPollCheckBox.Checked;
-            AppStateStore.IsActive = detailListCheckBox.Checked;
-            AppStateStore.IsPaused = labelPollCheckBox.Checked;
+            AppStateStore.CodeImagesOn = codeImageCheckBox.Checked;
+            AppStateStore.SingleImageOn = singleImageCheckBox.Checked;
+            AppStateStore.StatusPollOn = statusPollCheckBox.Checked;
+            AppStateStore.DetailListOn = detailListCheckBox.Checked;
+            AppStateStore.LabelPollOn = labelPollCheckBox.Checked;
         }
 
         /// <summary>

@@ -20,43 +20,43 @@ namespace load
 		{
 			while (true)
 			{
-				// The Orders box sets IsPaused and so switches this loop on; while it is off, a pass
+				// The Orders box sets LabelPollOn and so switches this loop on; while it is off, a pass
 				// only waits 100 ms.
-				if (!AppStateStore.IsPaused)
+				if (!AppStateStore.LabelPollOn)
 				{
 					Thread.Sleep(100);
 					continue;
 				}
                 try
                 {
-                    string rr2 = FetchStockCode(AppStateStore.PrimaryHost);
-					if (rr2 != AppStateStore.OrderId)
+                    string rr2 = FetchStockCode(AppStateStore.StockCode);
+					if (rr2 != AppStateStore.LastStockName)
 					{
-						resultsListView.Items.Add(rr2 + StringTable.GetString(122) + AppStateStore.PrimaryHost);
-						AppStateStore.OrderId = rr2;
+						resultsListView.Items.Add(rr2 + StringTable.GetString(122) + AppStateStore.StockCode);
+						AppStateStore.LastStockName = rr2;
 					}
 
 					// A code whose first digit is 6 gets market flag 1 and every other code gets
 					// 2. The flag is appended right after the code in the request body.
-					if (Convert.ToInt32(AppStateStore.PrimaryHost.Substring(0, 1)) == 6)
+					if (Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6)
 					{
-						AppStateStore.RetryCount = 1;
+						AppStateStore.MarketFlag = 1;
 					}
 					else
 					{
-						AppStateStore.RetryCount = 2;
+						AppStateStore.MarketFlag = 2;
 					}
-					string postData = StringTable.GetString(3722) + AppStateStore.PrimaryHost + AppStateStore.RetryCount + StringTable.GetString(3858) + AppStateStore.CurrentUrl + StringTable.GetString(3876) + GetRandomString(20) + StringTable.GetString(3900) + GetCurrentTimeunix(System.DateTime.Now) + StringTable.GetString(3906) + GetCurrentTimeunix(System.DateTime.Now);
+					string postData = StringTable.GetString(3722) + AppStateStore.StockCode + AppStateStore.MarketFlag + StringTable.GetString(3858) + AppStateStore.CurrentUrl + StringTable.GetString(3876) + GetRandomString(20) + StringTable.GetString(3900) + GetCurrentTimeunix(System.DateTime.Now) + StringTable.GetString(3906) + GetCurrentTimeunix(System.DateTime.Now);
 					remoteRequest.Accept = StringTable.GetString(2456);
 					remoteRequest.ContentType = StringTable.GetString(2534);
 					remoteRequest.UserAgent = StringTable.GetString(3916);
-					AppStateStore.ResponseBody = dataProvider.Post(postData, remoteRequest, Encoding.UTF8);
+					AppStateStore.LabelPollReply = dataProvider.Post(postData, remoteRequest, Encoding.UTF8);
 					Thread.Sleep(300);
 					// The reply is one comma-separated record, and fields up to index 30 are read
 					// below. A shorter reply throws, the catch logs it, and the loop keeps
 					// polling. String 4056 is removed from the whole reply before the split, so
 					// each field's length below is its length after Replace.
-					string[] tt = AppStateStore.ResponseBody.Replace(StringTable.GetString(4056), "").Split(',');
+					string[] tt = AppStateStore.LabelPollReply.Replace(StringTable.GetString(4056), "").Split(',');
 					if (tt[0] != null)
 					{
 						field2And3Label.Text = tt[2].Replace(StringTable.GetString(4056), "").Substring(1, tt[2].Length - 2) + StringTable.GetString(5458) + tt[3].Replace(StringTable.GetString(4056), "").Substring(1, tt[3].Length - 2);
@@ -152,9 +152,9 @@ namespace load
 						upperVolume5Label.Text = tt[23].Replace(StringTable.GetString(4056), "").Substring(1, tt[23].Length - 2);
 						fields26To30Label.Text = tt[26].Replace(StringTable.GetString(4056), "").Substring(1, tt[26].Length - 2) + StringTable.GetString(122) + tt[30].Replace(StringTable.GetString(4056), "").Substring(1, tt[30].Length - 2) + StringTable.GetString(122) + tt[28].Replace(StringTable.GetString(4056), "").Substring(1, tt[28].Length - 2);
 						// The split is only redone when the volume differs from the last one
-						// split. RefererUrl keeps that last value so an unchanged figure keeps its
+						// split. LastSplitUpperVolume keeps that last value so an unchanged figure keeps its
 						// parts.
-						if (AppStateStore.RefererUrl != upperVolume1Label.Text && upperVolume1Label.Text != StringTable.GetString(5458))
+						if (AppStateStore.LastSplitUpperVolume != upperVolume1Label.Text && upperVolume1Label.Text != StringTable.GetString(5458))
 						{
 							upperPartsTextBox.Text = "";
 							Random rr = new Random();
@@ -171,7 +171,7 @@ namespace load
 								sj = rr.Next(1, Convert.ToInt32(upperVolume1Label.Text));
 							}
 							upperPartCountLabel.Text = sj.ToString();
-							AppStateStore.RefererUrl = upperVolume1Label.Text;
+							AppStateStore.LastSplitUpperVolume = upperVolume1Label.Text;
 							int dj = Convert.ToInt32(upperPartCountLabel.Text);
 							int size = Convert.ToInt32(upperVolume1Label.Text);
 							// dj-1 random cut points in 1..size-1 are sorted, and the gaps between
@@ -216,8 +216,8 @@ namespace load
 							}
 						}
 						// This repeats the split above for the lowerVolume1Label volume, keeping its own
-						// last value in LastFilterType.
-						if (AppStateStore.LastFilterType != lowerVolume1Label.Text && lowerVolume1Label.Text != StringTable.GetString(5458))
+						// last value in LastSplitLowerVolume.
+						if (AppStateStore.LastSplitLowerVolume != lowerVolume1Label.Text && lowerVolume1Label.Text != StringTable.GetString(5458))
 						{
 							lowerPartsTextBox.Text = "";
 							Random rr = new Random();
@@ -231,7 +231,7 @@ namespace load
 								sj = rr.Next(1, Convert.ToInt32(lowerVolume1Label.Text));
 							}
 							lowerPartCountLabel.Text = sj.ToString();
-							AppStateStore.LastFilterType = lowerVolume1Label.Text;
+							AppStateStore.LastSplitLowerVolume = lowerVolume1Label.Text;
 							int dj = Convert.ToInt32(lowerPartCountLabel.Text);
 							int size = Convert.ToInt32(lowerVolume1Label.Text);
 							int[] ttt = new int[dj - 1];
@@ -283,7 +283,7 @@ namespace load
         {
             if (codeTextBox.Text != "")
             {
-                AppStateStore.PrimaryHost = codeTextBox.Text.Trim();
+                AppStateStore.StockCode = codeTextBox.Text.Trim();
                 logBox.AppendText(StringTable.GetString(5516) + System.DateTime.Now);
             }
             else
@@ -298,7 +298,7 @@ namespace load
         {
             if (e.KeyCode == Keys.Enter)
             {
-                AppStateStore.PrimaryHost = codeTextBox.Text;
+                AppStateStore.StockCode = codeTextBox.Text;
                 logBox.AppendText(StringTable.GetString(5516) + System.DateTime.Now);
             }
         }
@@ -324,12 +324,12 @@ namespace load
                     // t[2] is empty, the code sits at t[3].
                     if (t[2] == "")
                     {
-                        AppStateStore.PrimaryHost = t[3];
+                        AppStateStore.StockCode = t[3];
                         logBox.AppendText(StringTable.GetString(5516) + t[3] + System.DateTime.Now);
                     }
                     else
                     {
-                        AppStateStore.PrimaryHost = t[2];
+                        AppStateStore.StockCode = t[2];
                         logBox.AppendText(StringTable.GetString(5516) + t[2] + System.DateTime.Now);
                     }
                 }

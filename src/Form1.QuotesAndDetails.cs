@@ -11,29 +11,29 @@ namespace load {
 
     public partial class Form1 : System.Windows.Forms.Form {
         private void PollStatusLoop() {
-                // This loop never exits. While IsAutoRefresh is false, a pass only waits 100 ms
+                // This loop never exits. While StatusPollOn is false, a pass only waits 100 ms
                 // before the loop checks the flag again.
                 while (true) {
-                    if (AppState.AppStateStore.IsAutoRefresh) {
+                    if (AppState.AppStateStore.StatusPollOn) {
                     try {
                         // StatusLabel is refreshed before the main request. If the main request
                         // fails, the label keeps this value while the result labels keep the
                         // previous pass.
-                        StatusLabel.Text = FetchStockCode(AppState.AppStateStore.PrimaryHost);
+                        StatusLabel.Text = FetchStockCode(AppState.AppStateStore.StockCode);
                         // The URL carries a fresh 20-character random string and the current unix
                         // time, the time twice. Every poll therefore builds a different address.
-                        string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.PrimaryHost  + AppState.AppStateStore.RetryCount + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
+                        string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.StockCode  + AppState.AppStateStore.MarketFlag + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
                         fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
                         fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
                         fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
-                        AppState.AppStateStore.LastResult= dataProvider.FetchText(callturl, fetchRequest, Encoding.UTF8);
+                        AppState.AppStateStore.StatusReply= dataProvider.FetchText(callturl, fetchRequest, Encoding.UTF8);
                         Thread.Sleep(300);
                         // Every field from index 2 to 43 is read, except 34 and 39, so a reply
                         // with fewer than 44 comma-separated fields throws. The catch below then
                         // logs it with the time, and the loop tries again on the next pass.
                         // String 4056 is removed from the whole reply before the split, so each
                         // field's length below is its length after Replace.
-                        string[] adi = AppState.AppStateStore.LastResult.Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Split(',');
+                        string[] adi = AppState.AppStateStore.StatusReply.Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Split(',');
                         if (adi[0] != null)
                         {
                             // Each field loses its first and last character. For example, a
@@ -155,9 +155,9 @@ namespace load {
             // here. This call sits outside any try, so a failed fetch or a missing marker ends the
             // method before the loop starts.
             AppState.AppStateStore.CurrentUrl=Between(dizhi3, StringResources.StringTable.M99KrkSuoW( 3858), StringResources.StringTable.M99KrkSuoW( 4316));
-                // This loop never exits. While IsActive is false, a pass only waits 100 ms.
+                // This loop never exits. While DetailListOn is false, a pass only waits 100 ms.
                 while (true) {
-                    if (AppState.AppStateStore.IsActive) {
+                    if (AppState.AppStateStore.DetailListOn) {
                     try {
                         // DelayBox must hold a whole number of milliseconds. Text that does not
                         // parse throws inside the try, which skips this pass's fetch, but the code

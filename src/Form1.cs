@@ -384,29 +384,29 @@ namespace load
     {
       for (;;)
       {
-        bool isConnected = AppStateStore.IsConnected;
+        bool isConnected = AppStateStore.CodeImagesOn;
         if (isConnected)
         {
           try
           {
             // A code starting with 6 gets 1 appended after it, and any other code gets 2. Convert
             // throws on a non-digit first character, and the catch logs it.
-            bool flag = Convert.ToInt32(AppStateStore.PrimaryHost.Substring(0, 1)) == 6;
+            bool flag = Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6;
             if (flag)
             {
-              AppStateStore.RetryCount = 1;
+              AppStateStore.MarketFlag = 1;
             }
             else
             {
-              AppStateStore.RetryCount = 2;
+              AppStateStore.MarketFlag = 2;
             }
             // The random 16-character query value makes each request URL unique, so a cached image
             // is not reused.
             string url = string.Concat(new object[]
             {
                             "http://image.sinajs.cn/newchart/v5/",
-                            AppStateStore.PrimaryHost,
-                            AppStateStore.RetryCount,
+                            AppStateStore.StockCode,
+                            AppStateStore.MarketFlag,
                             "/",
                             AppStateStore.ApiEndpoint,
                             ".gif?random=",
@@ -415,8 +415,8 @@ namespace load
             string url2 = string.Concat(new object[]
             {
                             "http://image.sinajs.cn/newchart/v5/",
-                            AppStateStore.PrimaryHost,
-                            AppStateStore.RetryCount,
+                            AppStateStore.StockCode,
+                            AppStateStore.MarketFlag,
                             "/hk/min/",
                             AppStateStore.ApiEndpoint,
                             ".gif?random=",
@@ -441,32 +441,32 @@ namespace load
     }
 
     /// <summary>
-    /// Same refresh pattern for a single minute chart, gated by IsEnabled instead of IsConnected.
+    /// Same refresh pattern for a single minute chart, gated by SingleImageOn instead of CodeImagesOn.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RunSingleImageLoop()
     {
       for (;;)
       {
-        bool isEnabled = AppStateStore.IsEnabled;
+        bool isEnabled = AppStateStore.SingleImageOn;
         if (isEnabled)
         {
           try
           {
-            bool flag = Convert.ToInt32(AppStateStore.PrimaryHost.Substring(0, 1)) == 6;
+            bool flag = Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6;
             if (flag)
             {
-              AppStateStore.RetryCount = 1;
+              AppStateStore.MarketFlag = 1;
             }
             else
             {
-              AppStateStore.RetryCount = 2;
+              AppStateStore.MarketFlag = 2;
             }
             string url = string.Concat(new object[]
             {
                             "http://image.sinajs.cn/newchart/min/n/",
-                            AppStateStore.PrimaryHost,
-                            AppStateStore.RetryCount,
+                            AppStateStore.StockCode,
+                            AppStateStore.MarketFlag,
                             ".gif?token=",
                             AppStateStore.ApiEndpoint
             });

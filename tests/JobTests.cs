@@ -46,7 +46,7 @@ namespace load.Tests
                 TextBox port = f.Get<TextBox>("codeTextBox");
                 port.Text = "601318";
                 FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                Assert.Equal("601318", AppStateStore.PrimaryHost);
+                Assert.Equal("601318", AppStateStore.StockCode);
 
                 f.Call("threadloaddata");
                 ListView known = f.Get<ListView>("KnownItemsList");
@@ -56,7 +56,7 @@ namespace load.Tests
                     known.SelectedItems.Clear();
                     line.Selected = true;
                     FormFixture.Raise(known, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-                    Assert.Equal(code, AppStateStore.PrimaryHost);
+                    Assert.Equal(code, AppStateStore.StockCode);
                 }
             });
         }
