@@ -12,54 +12,54 @@ namespace load
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void PaintUI()
 		{
-			Graphics val = Graphics.FromImage((Image)canvasBitmap);
-			((Graphics)val).Clear(Color.White);
-			PointF val2 = new PointF(20f, 650f);
-			// The +X arrowhead uses val2.Y for its X coordinate as well, so its tip sits at (705,
+			Graphics graphics = Graphics.FromImage(canvasBitmap);
+			graphics.Clear(Color.White);
+			PointF origin = new PointF(20f, 650f);
+			// The +X arrowhead uses origin.Y for its X coordinate as well, so its tip sits at (705,
 			// 650).
-			PointF[] array = new PointF[3]
+			PointF[] xArrow = new PointF[3]
 			{
-				new PointF(val2.Y + 55f, val2.Y),
-				new PointF(val2.Y + 44f, val2.Y - 8f),
-				new PointF(val2.Y + 44f, val2.Y + 8f)
+				new PointF(origin.Y + 55f, origin.Y),
+				new PointF(origin.Y + 44f, origin.Y - 8f),
+				new PointF(origin.Y + 44f, origin.Y + 8f)
 			};
-			// The -Y arrowhead uses val2.X for both coordinates, so its tip sits at (40, 5).
-			PointF[] obj = new PointF[3]
+			// The -Y arrowhead uses origin.X for both coordinates, so its tip sits at (40, 5).
+			PointF[] yArrow = new PointF[3]
 			{
-				new PointF(val2.X + 20f, val2.X - 15f),
-				new PointF(val2.X + 12f, val2.X),
-				new PointF(val2.X + 28f, val2.X)
+				new PointF(origin.X + 20f, origin.X - 15f),
+				new PointF(origin.X + 12f, origin.X),
+				new PointF(origin.X + 28f, origin.X)
 			};
-			((Graphics)val).DrawPolygon(Pens.Black, array);
-			((Graphics)val).FillPolygon((Brush)new SolidBrush(Color.Black), array);
-			((Graphics)val).DrawPolygon(Pens.Black, obj);
-			((Graphics)val).FillPolygon((Brush)new SolidBrush(Color.Black), obj);
-			((Graphics)val).DrawLine(Pens.Black, val2.X + 20f, val2.Y, val2.Y + 45f, val2.Y);
-			((Graphics)val).DrawString("+X", new Font("宋体", 10f), (Brush)Brushes.Black, new PointF(val2.Y + 42f, val2.Y + 8f));
-			((Graphics)val).DrawLine(Pens.Black, val2.X + 20f, val2.Y, val2.X + 20f, val2.X - 15f);
-			((Graphics)val).DrawString("-Y", new Font("宋体", 10f), (Brush)Brushes.Black, new PointF(val2.X - 25f, val2.X - 15f));
+			graphics.DrawPolygon(Pens.Black, xArrow);
+			graphics.FillPolygon(new SolidBrush(Color.Black), xArrow);
+			graphics.DrawPolygon(Pens.Black, yArrow);
+			graphics.FillPolygon(new SolidBrush(Color.Black), yArrow);
+			graphics.DrawLine(Pens.Black, origin.X + 20f, origin.Y, origin.Y + 45f, origin.Y);
+			graphics.DrawString("+X", new Font("宋体", 10f), Brushes.Black, new PointF(origin.Y + 42f, origin.Y + 8f));
+			graphics.DrawLine(Pens.Black, origin.X + 20f, origin.Y, origin.X + 20f, origin.X - 15f);
+			graphics.DrawString("-Y", new Font("宋体", 10f), Brushes.Black, new PointF(origin.X - 25f, origin.X - 15f));
 			// Both the axes and the plotted dots start from this X value, 20 + 20 = 40.
-			float x = val2.X + 20f;
+			float x = origin.X + 20f;
 			// Y origin is midway down the vertical span: (650 - 20 + 20) / 2 + 10 = 335, so
 			// positive ticks run upward and "暂无" ticks run downward from it.
-			float num = (val2.Y - val2.X + 20f) / 2f + 10f;
+			float originY = (origin.Y - origin.X + 20f) / 2f + 10f;
 			cursorPosition.X = x;
-			cursorPosition.Y = num;
+			cursorPosition.Y = originY;
 			// Ticks are 30 px apart and labelled in steps of 150, so eleven ticks cover 300 px
 			// above the origin.
 			for (int i = 0; i <= 10; i++)
 			{
-				((Graphics)val).DrawString((i * 150).ToString(), new Font("宋体", 10f), (Brush)Brushes.Red, new PointF(cursorPosition.X - 35f, cursorPosition.Y - (float)(i * 30)));
-				((Graphics)val).DrawLine(Pens.Red, cursorPosition.X - 3f, cursorPosition.Y - (float)(i * 30), cursorPosition.X, cursorPosition.Y - (float)(i * 30));
+				graphics.DrawString((i * 150).ToString(), new Font("宋体", 10f), Brushes.Red, new PointF(cursorPosition.X - 35f, cursorPosition.Y - i * 30));
+				graphics.DrawLine(Pens.Red, cursorPosition.X - 3f, cursorPosition.Y - i * 30, cursorPosition.X, cursorPosition.Y - i * 30);
 			}
 			for (int i = 1; i <= 10; i++)
 			{
-				((Graphics)val).DrawString("暂无" + (i * 150).ToString(), new Font("宋体", 10f), (Brush)Brushes.Blue, new PointF(cursorPosition.X - 40f, cursorPosition.Y + (float)(i * 30)));
-				((Graphics)val).DrawLine(Pens.Blue, cursorPosition.X - 3f, cursorPosition.Y + (float)(i * 30), cursorPosition.X, cursorPosition.Y + (float)(i * 30));
+				graphics.DrawString("暂无" + (i * 150).ToString(), new Font("宋体", 10f), Brushes.Blue, new PointF(cursorPosition.X - 40f, cursorPosition.Y + i * 30));
+				graphics.DrawLine(Pens.Blue, cursorPosition.X - 3f, cursorPosition.Y + i * 30, cursorPosition.X, cursorPosition.Y + i * 30);
 			}
-			((Graphics)val).DrawString("10rad", new Font("宋体", 10f), (Brush)Brushes.Red, new PointF(cursorPosition.X + 120f, val2.Y + 5f));
-			((Graphics)val).DrawLine(Pens.Red, cursorPosition.X + 288f, cursorPosition.Y + 303f, cursorPosition.X + 288f, cursorPosition.Y + 313f);
-			chartBox.Image = (Image)canvasBitmap;
+			graphics.DrawString("10rad", new Font("宋体", 10f), Brushes.Red, new PointF(cursorPosition.X + 120f, origin.Y + 5f));
+			graphics.DrawLine(Pens.Red, cursorPosition.X + 288f, cursorPosition.Y + 303f, cursorPosition.X + 288f, cursorPosition.Y + 313f);
+			chartBox.Image = canvasBitmap;
 			// Zoom keeps the bitmap's aspect ratio when the tab handler resizes chartBox.
 			chartBox.SizeMode = PictureBoxSizeMode.Zoom;
 		}
@@ -82,49 +82,45 @@ namespace load
 					}
 					if (plotting)
 					{
-						Graphics val = Graphics.FromImage((Image)canvasBitmap);
+						Graphics graphics = Graphics.FromImage(canvasBitmap);
 						// An empty queue still advances X and draws a green dot at the current
 						// offset.
 						if (pendingItems.Count >= 1)
 						{
 							signalSum = 0f;
-							using (List<string>.Enumerator enumerator = pendingItems.GetEnumerator())
+							foreach (string current in pendingItems)
 							{
-								while (enumerator.MoveNext())
+								if (current.Contains("xP="))
 								{
-									string current = enumerator.Current;
-									if (current.Contains("xP="))
-									{
-										signalSum -= 0.2f;
-									}
-									else if (current.Contains("xN="))
-									{
-										signalSum -= 0.2f;
-									}
-									else if (current.Contains("xP-"))
-									{
-										signalSum += 0.2f;
-									}
-									else if (current.Contains("xN-"))
-									{
-										signalSum += 0.2f;
-									}
-									else if (current.Contains("xP:"))
-									{
-										signalSum -= 0.2f;
-									}
-									else if (current.Contains("xN:"))
-									{
-										signalSum -= 0.2f;
-									}
-									else if (current.Contains("xP="))
-									{
-										signalSum += 0.2f;
-									}
-									else if (current.Contains("xN-"))
-									{
-										signalSum += 0.2f;
-									}
+									signalSum -= 0.2f;
+								}
+								else if (current.Contains("xN="))
+								{
+									signalSum -= 0.2f;
+								}
+								else if (current.Contains("xP-"))
+								{
+									signalSum += 0.2f;
+								}
+								else if (current.Contains("xN-"))
+								{
+									signalSum += 0.2f;
+								}
+								else if (current.Contains("xP:"))
+								{
+									signalSum -= 0.2f;
+								}
+								else if (current.Contains("xN:"))
+								{
+									signalSum -= 0.2f;
+								}
+								else if (current.Contains("xP="))
+								{
+									signalSum += 0.2f;
+								}
+								else if (current.Contains("xN-"))
+								{
+									signalSum += 0.2f;
 								}
 							}
 							// Clearing after summing makes each queued signal count toward the
@@ -141,26 +137,26 @@ namespace load
 								// Each plotted tick moves X by 0.04, so 25 ticks are needed to
 								// advance one pixel.
 								cursorPosition.X += 0.04f;
-								((Graphics)val).DrawEllipse(Pens.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								((Graphics)val).FillEllipse((Brush)Brushes.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								chartBox.Image = (Image)canvasBitmap;
+								graphics.DrawEllipse(Pens.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								graphics.FillEllipse(Brushes.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								chartBox.Image = canvasBitmap;
 								signalSum = 0f;
 							}
 							else if (signalSum < 0f)
 							{
 								cursorPosition.X += 0.04f;
-								((Graphics)val).DrawEllipse(Pens.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								((Graphics)val).FillEllipse((Brush)Brushes.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-								chartBox.Image = (Image)canvasBitmap;
+								graphics.DrawEllipse(Pens.Blue, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								graphics.FillEllipse(Brushes.Red, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+								chartBox.Image = canvasBitmap;
 								signalSum = 0f;
 							}
 						}
 						else
 						{
 							cursorPosition.X += 0.04f;
-							((Graphics)val).DrawEllipse(Pens.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-							((Graphics)val).FillEllipse((Brush)Brushes.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
-							chartBox.Image = (Image)canvasBitmap;
+							graphics.DrawEllipse(Pens.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+							graphics.FillEllipse(Brushes.Green, cursorPosition.X, cursorPosition.Y + accumulatedOffset, 3f, 3f);
+							chartBox.Image = canvasBitmap;
 							signalSum = 0f;
 						}
 						// A failure while updating the labels is logged separately and does not
@@ -174,7 +170,7 @@ namespace load
 						{
 							logBox.AppendText("对点更新错误:" + ex3.ToString() + DateTime.Now.ToString());
 						}
-						val.Dispose();
+						graphics.Dispose();
 					}
 				
 			}
