@@ -20,8 +20,7 @@ namespace load
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void AddFrequentCodes(string[] data)
     {
-      bool flag = this.KnownItemsList.Items.Count < 1 || this.todaydata == null;
-      if (!flag)
+      if (this.KnownItemsList.Items.Count >= 1 && this.todaydata != null)
       {
         // Maps each code, at columns 6-11 of a line, to how many alert lines have it, whatever
         // the rest of those lines says. A line shorter than 12 characters makes Substring throw.
@@ -29,16 +28,13 @@ namespace load
         for (int i = 0; i < data.Length; i++)
         {
           string code = data[i].Substring(6, 6).Trim();
-          bool flag2 = !dictionary.ContainsKey(code);
-          if (flag2)
+          if (!dictionary.ContainsKey(code))
           {
             dictionary.Add(code, 1);
           }
           else
           {
-            Dictionary<string, int> dictionary2;
-            string key;
-            (dictionary2 = dictionary)[key = code] = dictionary2[key] + 1;
+            dictionary[code]++;
           }
         }
         // Sorted by count, highest first, so codes are appended to the list in order of frequency.
@@ -47,56 +43,47 @@ namespace load
                                                                           select d;
         foreach (KeyValuePair<string, int> keyValuePair in orderedEnumerable)
         {
-          bool flag3 = keyValuePair.Value > 3;
-          if (flag3)
+          if (keyValuePair.Value > 3)
           {
             string text = keyValuePair.Key;
-            bool flag4 = false;
+            bool listed = false;
             // Skips codes that are already listed, so a later call does not add duplicates.
-            foreach (object obj in this.filteredListView.Items)
+            foreach (ListViewItem listViewItem in this.filteredListView.Items)
             {
-              ListViewItem listViewItem = (ListViewItem)obj;
-              bool flag5 = listViewItem.SubItems[0].Text == text;
-              if (flag5)
+              if (listViewItem.SubItems[0].Text == text)
               {
-                flag4 = true;
+                listed = true;
               }
             }
-            bool flag6 = !flag4;
-            if (flag6)
+            if (!listed)
             {
               // The 5-character field at column 18 of the code's first line is trimmed and matched
               // against prefixes; a line shorter than 23 characters fails here. Only 000, 001,
               // 600, 601 and 603 are added. 002, 003, 300 and any other value are left out.
-              string text2 = data.First(line => line.Substring(6, 6).Trim() == text).Substring(18, 5).Trim();
-              string text3 = text2;
-              string text4 = text3;
-              if (text4 != null)
+              string prefix = data.First(line => line.Substring(6, 6).Trim() == text).Substring(18, 5).Trim();
+              switch (prefix)
               {
-                switch (text4)
-                {
-                  case "000":
-                    this.filteredListView.Items.Add(text);
-                    break;
-                  case "001":
-                    this.filteredListView.Items.Add(text);
-                    break;
-                  case "002":
-                    break;
-                  case "003":
-                    break;
-                  case "300":
-                    break;
-                  case "600":
-                    this.filteredListView.Items.Add(text);
-                    break;
-                  case "601":
-                    this.filteredListView.Items.Add(text);
-                    break;
-                  case "603":
-                    this.filteredListView.Items.Add(text);
-                    break;
-                }
+                case "000":
+                  this.filteredListView.Items.Add(text);
+                  break;
+                case "001":
+                  this.filteredListView.Items.Add(text);
+                  break;
+                case "002":
+                  break;
+                case "003":
+                  break;
+                case "300":
+                  break;
+                case "600":
+                  this.filteredListView.Items.Add(text);
+                  break;
+                case "601":
+                  this.filteredListView.Items.Add(text);
+                  break;
+                case "603":
+                  this.filteredListView.Items.Add(text);
+                  break;
               }
             }
           }
@@ -129,44 +116,38 @@ namespace load
       for (int i = 0; i < this.detailListView.Items.Count; i++)
       {
         string text = this.detailListView.Items[i].Text.Substring(6, 6).Trim();
-        bool flag = text == b;
-        if (flag)
+        if (text == b)
         {
-          string text2 = this.detailListView.Items[i].Text.Substring(18, 5).Trim();
-          string text3 = text2;
-          string text4 = text3;
-          if (text4 != null)
+          string prefix = this.detailListView.Items[i].Text.Substring(18, 5).Trim();
+          switch (prefix)
           {
-            switch (text4)
-            {
-              case "000":
-                this.levelOneList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "001":
-                this.levelOneList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "002":
-                this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "003":
-                this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "300":
-                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "600":
-                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "601":
-                this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              case "603":
-                this.levelFourList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-              default:
-                this.otherLevelList.Items.Add(this.detailListView.Items[i].Text);
-                break;
-            }
+            case "000":
+              this.levelOneList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "001":
+              this.levelOneList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "002":
+              this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "003":
+              this.levelTwoList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "300":
+              this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "600":
+              this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "601":
+              this.levelThreeList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            case "603":
+              this.levelFourList.Items.Add(this.detailListView.Items[i].Text);
+              break;
+            default:
+              this.otherLevelList.Items.Add(this.detailListView.Items[i].Text);
+              break;
           }
         }
       }
@@ -192,8 +173,7 @@ namespace load
     {
       this.threadloaddata();
       // An empty alerts file, as before the day's first alert, leaves nothing to log.
-      bool flag = this.KnownItemsList.Items.Count > 0 && this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.lastLoggedAlert;
-      if (flag)
+      if (this.KnownItemsList.Items.Count > 0 && this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text != this.lastLoggedAlert)
       {
         try
         {
@@ -204,26 +184,21 @@ namespace load
           // The last-seen text is updated before filtering, so an item the filter skips is still
           // treated as handled and is not retried.
           this.lastLoggedAlert = this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text;
-          bool flag2 = this.shanghaiFilterCheckBox.Checked || this.shenzhenFilterCheckBox.Checked;
-          if (flag2)
+          if (this.shanghaiFilterCheckBox.Checked || this.shenzhenFilterCheckBox.Checked)
           {
             // When both boxes are checked, only the 沪 filter applies and the 深 box is ignored.
-            bool @checked = this.shanghaiFilterCheckBox.Checked;
-            if (@checked)
+            if (this.shanghaiFilterCheckBox.Checked)
             {
-              bool flag3 = this.lastLoggedAlert.Contains("沪");
-              if (flag3)
+              if (this.lastLoggedAlert.Contains("沪"))
               {
                 streamWriter.WriteLine(this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text);
               }
             }
             else
             {
-              bool checked2 = this.shenzhenFilterCheckBox.Checked;
-              if (checked2)
+              if (this.shenzhenFilterCheckBox.Checked)
               {
-                bool flag4 = this.lastLoggedAlert.Contains("深");
-                if (flag4)
+                if (this.lastLoggedAlert.Contains("深"))
                 {
                   streamWriter.WriteLine(this.KnownItemsList.Items[this.KnownItemsList.Items.Count - 1].Text);
                 }
@@ -304,8 +279,7 @@ namespace load
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void OnAutoFilterClick(object sender, EventArgs e)
     {
-      bool @checked = this.autoFilterCheckBox.Checked;
-      if (@checked)
+      if (this.autoFilterCheckBox.Checked)
       {
         this.AddFrequentCodes(this.todaydata);
       }
@@ -327,8 +301,7 @@ namespace load
     private void LoadRemoteItems(object sender, EventArgs e)
     {
       // Fetches the list only while it is empty, so later clicks keep the first result.
-      bool flag = this.suspendedListView.Items.Count > 0;
-      if (!flag)
+      if (this.suspendedListView.Items.Count == 0)
       {
         string text = this.returntext("http://query.sse.com.cn/infodisplay/queryLatestMarketProductsStatus.do?isIPO=false&isPrefer=false&isUnderlying=false&isWarrant=false&isGDR=false&isPerpetualBond=false&isFund=false&isAfterHours=false", Encoding.GetEncoding("utf-8"));
         int num = 0;
@@ -348,8 +321,7 @@ namespace load
           string text3 = text.Substring(num2 + "<suspensionDesc>".Length, 4);
           // A 4-character description is taken. If it starts with "<", the field is empty, and the
           // trimmed 5 characters hold only the start of the closing tag.
-          bool flag2 = text.Substring(num2 + "<suspensionDesc>".Length, 1) == "<";
-          if (flag2)
+          if (text.Substring(num2 + "<suspensionDesc>".Length, 1) == "<")
           {
             text3 = text.Substring(num2 + "<suspensionDesc>".Length, 5).Trim();
           }
@@ -384,15 +356,13 @@ namespace load
     {
       for (;;)
       {
-        bool isConnected = AppStateStore.CodeImagesOn;
-        if (isConnected)
+        if (AppStateStore.CodeImagesOn)
         {
           try
           {
             // A code starting with 6 gets 1 appended after it, and any other code gets 2. Convert
             // throws on a non-digit first character, and the catch logs it.
-            bool flag = Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6;
-            if (flag)
+            if (Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6)
             {
               AppStateStore.MarketFlag = 1;
             }
@@ -448,13 +418,11 @@ namespace load
     {
       for (;;)
       {
-        bool isEnabled = AppStateStore.SingleImageOn;
-        if (isEnabled)
+        if (AppStateStore.SingleImageOn)
         {
           try
           {
-            bool flag = Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6;
-            if (flag)
+            if (Convert.ToInt32(AppStateStore.StockCode.Substring(0, 1)) == 6)
             {
               AppStateStore.MarketFlag = 1;
             }
