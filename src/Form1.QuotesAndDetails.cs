@@ -22,10 +22,10 @@ namespace load {
                         StatusLabel.Text = FetchStockCode(AppState.AppStateStore.StockCode);
                         // The URL carries a fresh 20-character random string and the current unix
                         // time, the time twice. Every poll therefore builds a different address.
-                        string callturl = StringResources.StringTable.M99KrkSuoW( 3722) + AppState.AppStateStore.StockCode  + AppState.AppStateStore.MarketFlag + StringResources.StringTable.M99KrkSuoW( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 3876) + GetRandomString(20) + StringResources.StringTable.M99KrkSuoW( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
-                        fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-                        fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
-                        fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+                        string callturl = StringResources.StringTable.GetString( 3722) + AppState.AppStateStore.StockCode  + AppState.AppStateStore.MarketFlag + StringResources.StringTable.GetString( 3858) +AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.GetString( 3876) + GetRandomString(20) + StringResources.StringTable.GetString( 3900) +GetCurrentTimeunix(DateTime.Now)+ StringResources.StringTable.GetString( 3906) + GetCurrentTimeunix(DateTime.Now);
+                        fetchRequest.Accept = StringResources.StringTable.GetString( 2456);
+                        fetchRequest.ContentType = StringResources.StringTable.GetString( 2534);
+                        fetchRequest.UserAgent = StringResources.StringTable.GetString( 3916);
                         AppState.AppStateStore.StatusReply= dataProvider.FetchText(callturl, fetchRequest, Encoding.UTF8);
                         Thread.Sleep(300);
                         // Every field from index 2 to 43 is read, except 34 and 39, so a reply
@@ -33,52 +33,52 @@ namespace load {
                         // logs it with the time, and the loop tries again on the next pass.
                         // String 4056 is removed from the whole reply before the split, so each
                         // field's length below is its length after Replace.
-                        string[] adi = AppState.AppStateStore.StatusReply.Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Split(',');
+                        string[] adi = AppState.AppStateStore.StatusReply.Replace(StringResources.StringTable.GetString( 4056), "").Split(',');
                         if (adi[0] != null)
                         {
                             // Each field loses its first and last character. For example, a
                             // 4-character field whose inner text is 12 becomes Substring(1, 2),
                             // which is 12.
-                            string pingfen1 = adi[2].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[2].Length - 2);
-                            string pingfen2 = adi[3].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[3].Length - 2);
-                            string pingfen3 = adi[4].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[4].Length - 2);
-                            string pingfen4 = adi[5].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[5].Length - 2);
-                            string pingfen5 = adi[6].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[6].Length - 2);
-                            string pingfen6 = adi[7].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[7].Length - 2);
-                            string pingfen7 = adi[8].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[8].Length - 2);
-                            string pingfen8 = adi[9].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[9].Length - 2);
-                            string pingfen9 = adi[10].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[10].Length - 2);
-                            string pingfen10 = adi[11].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[11].Length - 2);
-                            string pingfen11 = adi[12].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[12].Length - 2);
-                            string pingfen12 = adi[13].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[13].Length - 2);
-                            string pingfen13 = adi[14].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[14].Length - 2);
-                            string pingfen14 = adi[15].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[15].Length - 2);
-                            string pingfen15 = adi[16].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[16].Length - 2);
-                            string pingfen16 = adi[17].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[17].Length - 2);
-                            string pingfen17 = adi[18].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[18].Length - 2);
-                            string pingfen18 = adi[19].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[19].Length - 2);
-                            string pingfen19 = adi[20].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[20].Length - 2);
-                            string pingfen20 = adi[21].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[21].Length - 2);
-                            string pingfen21 = adi[22].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[22].Length - 2);
-                            string pingfen22 = adi[23].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[23].Length - 2);
-                            string pingfen23 = adi[24].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[24].Length - 2);
-                            string pingfen24 = adi[25].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[25].Length - 2);
-                            string pingfen25 = adi[26].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[26].Length - 2);
-                            string pingfen26 = adi[27].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[27].Length - 2);
-                            string pingfen27 = adi[28].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[28].Length - 2);
-                            string pingfen28 = adi[29].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[29].Length - 2);
-                            string pingfen29 = adi[30].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[30].Length - 2);
-                            string pingfen30 = adi[31].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[31].Length - 2);
-                            string pingfen31 = adi[32].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[32].Length - 2);
-                            string pingfen32 = adi[33].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[33].Length - 2);
-                            string pingfen33 = adi[35].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[35].Length - 2);
-                            string pingfen34 = adi[36].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[36].Length - 2);
-                            string pingfen35 = adi[37].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[37].Length - 2);
-                            string pingfen36 = adi[38].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[38].Length - 2);
-                            string pingfen37 = adi[40].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[40].Length - 2);
-                            string pingfen38 = adi[41].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[41].Length - 2);
-                            string pingfen39 = adi[42].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[42].Length - 2);
-                            string pingfen40 = adi[43].Replace(StringResources.StringTable.M99KrkSuoW( 4056), "").Substring(1, adi[43].Length - 2);
+                            string pingfen1 = adi[2].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[2].Length - 2);
+                            string pingfen2 = adi[3].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[3].Length - 2);
+                            string pingfen3 = adi[4].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[4].Length - 2);
+                            string pingfen4 = adi[5].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[5].Length - 2);
+                            string pingfen5 = adi[6].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[6].Length - 2);
+                            string pingfen6 = adi[7].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[7].Length - 2);
+                            string pingfen7 = adi[8].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[8].Length - 2);
+                            string pingfen8 = adi[9].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[9].Length - 2);
+                            string pingfen9 = adi[10].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[10].Length - 2);
+                            string pingfen10 = adi[11].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[11].Length - 2);
+                            string pingfen11 = adi[12].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[12].Length - 2);
+                            string pingfen12 = adi[13].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[13].Length - 2);
+                            string pingfen13 = adi[14].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[14].Length - 2);
+                            string pingfen14 = adi[15].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[15].Length - 2);
+                            string pingfen15 = adi[16].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[16].Length - 2);
+                            string pingfen16 = adi[17].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[17].Length - 2);
+                            string pingfen17 = adi[18].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[18].Length - 2);
+                            string pingfen18 = adi[19].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[19].Length - 2);
+                            string pingfen19 = adi[20].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[20].Length - 2);
+                            string pingfen20 = adi[21].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[21].Length - 2);
+                            string pingfen21 = adi[22].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[22].Length - 2);
+                            string pingfen22 = adi[23].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[23].Length - 2);
+                            string pingfen23 = adi[24].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[24].Length - 2);
+                            string pingfen24 = adi[25].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[25].Length - 2);
+                            string pingfen25 = adi[26].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[26].Length - 2);
+                            string pingfen26 = adi[27].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[27].Length - 2);
+                            string pingfen27 = adi[28].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[28].Length - 2);
+                            string pingfen28 = adi[29].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[29].Length - 2);
+                            string pingfen29 = adi[30].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[30].Length - 2);
+                            string pingfen30 = adi[31].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[31].Length - 2);
+                            string pingfen31 = adi[32].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[32].Length - 2);
+                            string pingfen32 = adi[33].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[33].Length - 2);
+                            string pingfen33 = adi[35].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[35].Length - 2);
+                            string pingfen34 = adi[36].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[36].Length - 2);
+                            string pingfen35 = adi[37].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[37].Length - 2);
+                            string pingfen36 = adi[38].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[38].Length - 2);
+                            string pingfen37 = adi[40].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[40].Length - 2);
+                            string pingfen38 = adi[41].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[41].Length - 2);
+                            string pingfen39 = adi[42].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[42].Length - 2);
+                            string pingfen40 = adi[43].Replace(StringResources.StringTable.GetString( 4056), "").Substring(1, adi[43].Length - 2);
                             ResultLabel02.Text = pingfen1;
                             ResultLabel03.Text = pingfen2;
                             ResultLabel04.Text = pingfen3;
@@ -110,22 +110,22 @@ namespace load {
                             ResultLabel30.Text = pingfen29;
                             // SummaryLabel30 shows the same field as ResultLabel30, with the fixed
                             // suffix 4064 added.
-                            SummaryLabel30.Text = pingfen29+ StringResources.StringTable.M99KrkSuoW( 4064);
+                            SummaryLabel30.Text = pingfen29+ StringResources.StringTable.GetString( 4064);
                             ResultLabel31.Text = pingfen30;
                             ResultLabel32.Text = pingfen31;
                             ResultLabel33.Text = pingfen32;
                             ResultLabel35.Text = pingfen33;
                             ResultLabel36.Text = pingfen34;
                             ResultLabel37.Text = pingfen35;
-                            ResultLabel38.Text = pingfen36+StringResources.StringTable.M99KrkSuoW( 4064);
+                            ResultLabel38.Text = pingfen36+StringResources.StringTable.GetString( 4064);
                             ResultLabel40.Text = pingfen37;
                             ResultLabel41.Text = pingfen38;
-                            ResultLabel42.Text = pingfen39+ StringResources.StringTable.M99KrkSuoW( 4064);
+                            ResultLabel42.Text = pingfen39+ StringResources.StringTable.GetString( 4064);
                             ResultLabel43.Text = pingfen40;
                         }
                     }
                     catch (Exception)
-                    {logBox.AppendText(StringResources.StringTable.M99KrkSuoW( 4070) + System.DateTime.Now);}
+                    {logBox.AppendText(StringResources.StringTable.GetString( 4070) + System.DateTime.Now);}
             }
             else { Thread.Sleep(100); }
     }
@@ -145,16 +145,16 @@ namespace load {
             return result;
         }
         private void RefreshDetailList() {
-            string calturlduizhan = StringResources.StringTable.M99KrkSuoW( 4110);
-            fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-            fetchRequest.ContentType =StringResources.StringTable.M99KrkSuoW( 2534);
-            fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+            string calturlduizhan = StringResources.StringTable.GetString( 4110);
+            fetchRequest.Accept = StringResources.StringTable.GetString( 2456);
+            fetchRequest.ContentType =StringResources.StringTable.GetString( 2534);
+            fetchRequest.UserAgent = StringResources.StringTable.GetString( 3916);
             string dizhi3 = dataProvider.FetchText(calturlduizhan,fetchRequest, Encoding.UTF8);
             // CurrentUrl is pulled out of the first page once, before the loop. Every later
             // request in this method and in RefreshParsedList reuses it, and it is never refreshed
             // here. This call sits outside any try, so a failed fetch or a missing marker ends the
             // method before the loop starts.
-            AppState.AppStateStore.CurrentUrl=Between(dizhi3, StringResources.StringTable.M99KrkSuoW( 3858), StringResources.StringTable.M99KrkSuoW( 4316));
+            AppState.AppStateStore.CurrentUrl=Between(dizhi3, StringResources.StringTable.GetString( 3858), StringResources.StringTable.GetString( 4316));
                 // This loop never exits. While DetailListOn is false, a pass only waits 100 ms.
                 while (true) {
                     if (AppState.AppStateStore.DetailListOn) {
@@ -163,12 +163,12 @@ namespace load {
                         // parse throws inside the try, which skips this pass's fetch, but the code
                         // from the PendingCode check onward still runs.
                         Thread.Sleep(Convert.ToInt32(DelayBox.Text));
-                        string callturlduizhan = StringResources.StringTable.M99KrkSuoW( 4328) + AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.M99KrkSuoW( 4746) +GetRandomString(15) + StringResources.StringTable.M99KrkSuoW( 3906) + GetCurrentTimeunix(DateTime.Now);
-                        fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW( 2456);
-                        fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW( 2534);
-                        fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW( 3916);
+                        string callturlduizhan = StringResources.StringTable.GetString( 4328) + AppState.AppStateStore.CurrentUrl+ StringResources.StringTable.GetString( 4746) +GetRandomString(15) + StringResources.StringTable.GetString( 3906) + GetCurrentTimeunix(DateTime.Now);
+                        fetchRequest.Accept = StringResources.StringTable.GetString( 2456);
+                        fetchRequest.ContentType = StringResources.StringTable.GetString( 2534);
+                        fetchRequest.UserAgent = StringResources.StringTable.GetString( 3916);
                         string dizhi3duizhan = dataProvider.FetchText(callturlduizhan, fetchRequest, Encoding.UTF8);
-                        dizhi3duizhan=dizhi3duizhan.Replace(StringResources.StringTable.M99KrkSuoW( 4796),"");
+                        dizhi3duizhan=dizhi3duizhan.Replace(StringResources.StringTable.GetString( 4796),"");
                         Thread.Sleep(300);
                         
                         // Five rows are read from blocks of ten fields that start at indexes 1,
@@ -214,19 +214,19 @@ namespace load {
                             // The last row's first subitem also has the fixed string 4802 removed.
                             // 4802 is the same string RefreshParsedList uses as the closing
                             // marker.
-                            DetailList.Items[4].SubItems.Add(addi[49].Replace(Localization.ResourceStrings.LocalizedStringA(),""). Replace(StringResources.StringTable.M99KrkSuoW( 4802),""));
+                            DetailList.Items[4].SubItems.Add(addi[49].Replace(Localization.ResourceStrings.LocalizedStringA(),""). Replace(StringResources.StringTable.GetString( 4802),""));
                             DetailList.Items[4].SubItems.Add(addi[47]);
                             DetailList.Items[4].SubItems.Add(addi[48]);
                             DetailList.Items[4].SubItems.Add(addi[41]);
                             DetailList.Items[4].SubItems.Add(addi[46]);
                         }
                     }
-                    catch (Exception ex) { logBox.AppendText(StringResources.StringTable.M99KrkSuoW( 4808) + ex.ToString()); logBox.AppendText(StringResources.StringTable.M99KrkSuoW( 4854)+ System.DateTime.Now); }
+                    catch (Exception ex) { logBox.AppendText(StringResources.StringTable.GetString( 4808) + ex.ToString()); logBox.AppendText(StringResources.StringTable.GetString( 4854)+ System.DateTime.Now); }
                     // PendingCode is filled only while it is still empty, so it is taken once from
                     // the first row's SubItems[4]. That subitem is addi[1] with the fixed suffix
                     // 4906 added. The check runs even after a failed pass, as long as rows from an
                     // earlier pass remain.
-                    if (AppState.AppStateStore.PendingCode == "" && DetailList.Items.Count > 0) { AppState.AppStateStore.PendingCode = DetailList.Items[0].SubItems[4].Text + StringResources.StringTable.M99KrkSuoW( 4906); }
+                    if (AppState.AppStateStore.PendingCode == "" && DetailList.Items.Count > 0) { AppState.AppStateStore.PendingCode = DetailList.Items[0].SubItems[4].Text + StringResources.StringTable.GetString( 4906); }
                     // The parsed list is refreshed on every active pass, after the detail list. It
                     // uses PendingCode as it stands at that moment, even if that is still empty.
                     RefreshParsedList();
@@ -242,14 +242,14 @@ namespace load {
         private void RefreshParsedList() {
             try
             {
-                string calturl = StringResources.StringTable.M99KrkSuoW(4912) + AppState.AppStateStore.PendingCode + StringResources.StringTable.M99KrkSuoW(5070) + AppState.AppStateStore.CurrentUrl + StringResources.StringTable.M99KrkSuoW(4746) + GetRandomString(15) + StringResources.StringTable.M99KrkSuoW(3906) + GetCurrentTimeunix(DateTime.Now);
-                fetchRequest.Accept = StringResources.StringTable.M99KrkSuoW(2456);
-                fetchRequest.ContentType = StringResources.StringTable.M99KrkSuoW(2534);
-                fetchRequest.UserAgent = StringResources.StringTable.M99KrkSuoW(3916);
+                string calturl = StringResources.StringTable.GetString(4912) + AppState.AppStateStore.PendingCode + StringResources.StringTable.GetString(5070) + AppState.AppStateStore.CurrentUrl + StringResources.StringTable.GetString(4746) + GetRandomString(15) + StringResources.StringTable.GetString(3906) + GetCurrentTimeunix(DateTime.Now);
+                fetchRequest.Accept = StringResources.StringTable.GetString(2456);
+                fetchRequest.ContentType = StringResources.StringTable.GetString(2534);
+                fetchRequest.UserAgent = StringResources.StringTable.GetString(3916);
                 string scire = dataProvider.FetchText(calturl, fetchRequest, Encoding.UTF8);
                 // Only the text between markers 5332 and 4802 is parsed. If either marker is
                 // missing, Between throws and the whole refresh is skipped after logging.
-                string chengjiu2 = Between(scire, StringResources.StringTable.M99KrkSuoW(5332), StringResources.StringTable.M99KrkSuoW(4802));
+                string chengjiu2 = Between(scire, StringResources.StringTable.GetString(5332), StringResources.StringTable.GetString(4802));
                 Thread.Sleep(300);
                 string[] mangercs = Regex.Split(chengjiu2, Localization.ResourceStrings.LocalizedStringB());
                 // ParsedList is emptied before any entry is parsed. A failure partway through
@@ -263,7 +263,7 @@ namespace load {
                     // Each entry must split into at least 25 fields. Field 8 is added twice, and
                     // fields 13 to 20 are not shown. A short entry throws and stops the rest of
                     // the list.
-                    string[] chengjiu22 = Regex.Split(chengjiu, StringResources.StringTable.M99KrkSuoW(5338));
+                    string[] chengjiu22 = Regex.Split(chengjiu, StringResources.StringTable.GetString(5338));
                     if (chengjiu22[0] != null)
                     {
                         ParsedList.Items.Add(chengjiu22[1]);
@@ -294,9 +294,9 @@ namespace load {
                                 // evaluates both tests. An entry already named in MatchLogBox is
                                 // not logged again, so each match appears once per log text rather
                                 // than once per poll.
-                                if ((KnownItemsList.Items[k].SubItems[0].ToString().Contains(chengjiu22[1])) & (KnownItemsList.Items[k].SubItems[0].ToString().Contains(StringResources.StringTable.M99KrkSuoW(2138))) && (!MatchLogBox.Text.Contains(chengjiu22[1])))
+                                if ((KnownItemsList.Items[k].SubItems[0].ToString().Contains(chengjiu22[1])) & (KnownItemsList.Items[k].SubItems[0].ToString().Contains(StringResources.StringTable.GetString(2138))) && (!MatchLogBox.Text.Contains(chengjiu22[1])))
                                 {
-                                    MatchLogBox.AppendText(StringResources.StringTable.M99KrkSuoW(5344) + chengjiu22[1] + StringResources.StringTable.M99KrkSuoW(5364) + chengjiu22[2] + StringResources.StringTable.M99KrkSuoW(5372) + System.DateTime.Now);
+                                    MatchLogBox.AppendText(StringResources.StringTable.GetString(5344) + chengjiu22[1] + StringResources.StringTable.GetString(5364) + chengjiu22[2] + StringResources.StringTable.GetString(5372) + System.DateTime.Now);
                                 }
                             }
                         }
@@ -306,7 +306,7 @@ namespace load {
                     }
                     }
             }
-            catch (Exception ex) { logBox.AppendText(StringResources.StringTable.M99KrkSuoW(4808) + ex.ToString()); logBox.AppendText(StringResources.StringTable.M99KrkSuoW(5402)+ System.DateTime.Now); }
+            catch (Exception ex) { logBox.AppendText(StringResources.StringTable.GetString(4808) + ex.ToString()); logBox.AppendText(StringResources.StringTable.GetString(5402)+ System.DateTime.Now); }
 }
     }
 }

@@ -8,10 +8,5 @@ namespace StringResources
         {
             return n.ToString();
         }
-
-        public static string M99KrkSuoW(int n)
-        {
-            return GetString(n);
-        }
     }
 }
