@@ -40,7 +40,7 @@ namespace load
             {
                 new Thread(loop) { IsBackground = true }.Start();
             }
-            PaintUI();
+            DrawChartAxes();
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace load
 	public partial class Form1 : Form
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void PaintUI()
+		public void DrawChartAxes()
 		{
 			Graphics graphics = Graphics.FromImage(canvasBitmap);
 			graphics.Clear(Color.White);
