@@ -43,9 +43,9 @@ namespace load.Tests
         {
             f.Ui(() =>
             {
-                TextBox port = f.Get<TextBox>("codeTextBox");
-                port.Text = "601318";
-                FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                TextBox codeBox = f.Get<TextBox>("codeTextBox");
+                codeBox.Text = "601318";
+                FormFixture.Raise(codeBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 Assert.Equal("601318", AppStateStore.StockCode);
 
                 f.Call("threadloaddata");

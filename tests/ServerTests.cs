@@ -85,9 +85,9 @@ namespace load.Tests
             CheckBox charts = null;
             f.Ui(() =>
             {
-                TextBox port = f.Get<TextBox>("codeTextBox");
-                port.Text = "600519";
-                FormFixture.Raise(port, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                TextBox codeBox = f.Get<TextBox>("codeTextBox");
+                codeBox.Text = "600519";
+                FormFixture.Raise(codeBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
                 chartImage = f.Get<PictureBox>("chartImageBox");
                 chartImage.Image = null;
                 charts = f.Get<CheckBox>("codeImageCheckBox");
